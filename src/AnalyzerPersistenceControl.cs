@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Sytavio.Hardware.Communications;
+using Ebel.Hardware.Communications;
 
 namespace HwComWrapperNETGui.UserControls
 {

@@ -1,4 +1,4 @@
-using Sytavio.Hardware.Communications;
+using Ebel.Hardware.Communications;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -37,7 +37,7 @@ namespace HwComWrapperNETGui.UserControls
             {
                 new ChannelConfigurationCAN
                 {
-                    BusType = BusTypes.Bus_CAN,
+                    BusType = BusTypes.CAN,
                     Baudrate = (CANBaudrate)comboBoxBaudrate.SelectedItem,
                     LO = checkBoxLO.Checked,
                     ChannelId = 0
@@ -106,7 +106,7 @@ namespace HwComWrapperNETGui.UserControls
             {
                 IFilterConfiguration filterConfiguration = new FilterConfigurationCAN
                 {
-                    BusType = BusTypes.Bus_CAN,
+                    BusType = BusTypes.CAN,
                     ChannelId = 0,
                     SF = false
                 };
@@ -134,7 +134,7 @@ namespace HwComWrapperNETGui.UserControls
 
         private void OnButtonResetAllFiltersClicked(object sender, EventArgs e)
         {
-            ButtonResetAllFiltersClicked?.Invoke(this, new ResetAllFiltersEventArgs(BusTypes.Bus_CAN, 0));
+            ButtonResetAllFiltersClicked?.Invoke(this, new ResetAllFiltersEventArgs(BusTypes.CAN, 0));
         }
 
         private void OnButtonSendMessageClicked(object sender, EventArgs e)
@@ -162,7 +162,7 @@ namespace HwComWrapperNETGui.UserControls
 
             var messageConfiguration = new SendCANMessageConfiguration
             {
-                BusType = BusTypes.Bus_CAN,
+                BusType = BusTypes.CAN,
                 ChannelId = 0,
                 ID = Convert.ToUInt32(numericUpDownSendMessageCANID.Value),
                 DLC = (byte)dataLen,
@@ -195,7 +195,7 @@ namespace HwComWrapperNETGui.UserControls
 
             IFilterConfiguration filterConfiguration = new FilterConfigurationCAN
             {
-                BusType = BusTypes.Bus_CAN,
+                BusType = BusTypes.CAN,
                 ChannelId = 0,
                 SF = checkBoxFilterConfigurationSF.Checked,
                 AA = checkBoxFilterConfigurationAA.Checked

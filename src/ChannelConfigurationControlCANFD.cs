@@ -1,4 +1,4 @@
-using Sytavio.Hardware.Communications;
+using Ebel.Hardware.Communications;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -134,7 +134,7 @@ namespace HwComWrapperNETGui.UserControls
             {
                 new ChannelConfigurationCANFD
                 {
-                    BusType = BusTypes.BUS_CANFD,
+                    BusType = BusTypes.CAN_FD,
                     ArbitrationBaudrate = (CANFDArbitrationBaudrate)comboBoxCanFdArbitrationBaudrate.SelectedItem,
                     DataBaudrate = (CANFDBaudrate)comboBoxCanFdDataBaudrate.SelectedItem,
                     Protocol = radioButtonIso.Checked ? CANFDProtocolType.ISO : CANFDProtocolType.NON_Iso,
@@ -223,7 +223,7 @@ namespace HwComWrapperNETGui.UserControls
                 // Remove application bus specific filters from filter configuration.
                 var filterConfiguration = (new FilterConfigurationCANFD
                 {
-                    BusType = BusTypes.BUS_CANFD,
+                    BusType = BusTypes.CAN_FD,
                     ChannelId = 0,
                     SF = false,
                 }) as IFilterConfiguration;
@@ -268,7 +268,7 @@ namespace HwComWrapperNETGui.UserControls
             // keep their entries.
             ButtonResetAllFiltersClicked?.Invoke(this,
                 new ResetAllFiltersEventArgs(
-                    BusTypes.BUS_CANFD,
+                    BusTypes.CAN_FD,
                     channelId: 0
                     ));
         }
@@ -309,7 +309,7 @@ namespace HwComWrapperNETGui.UserControls
             // itself: 70 entered bytes send 64 bytes with DLC 64, and 3 bytes send DLC 3.
             var sendMessageConfiguration = new SendCANFDMessageConfiguration
             {
-                BusType = BusTypes.BUS_CANFD,
+                BusType = BusTypes.CAN_FD,
                 ChannelId = 0,
                 ID = Convert.ToUInt32(numericUpDownSendMessageCANFDID.Value),
                 DLC = (byte)len,
@@ -362,7 +362,7 @@ namespace HwComWrapperNETGui.UserControls
             // Create a new message filter configuration ...
             var canfdFilterConfiguration = new FilterConfigurationCANFD
             {
-                BusType = BusTypes.BUS_CANFD,
+                BusType = BusTypes.CAN_FD,
                 ChannelId = 0,
                 SF = checkBoxFilterConfigurationSF.Checked,
                 AA = checkBoxFilterConfigurationAA.Checked,

@@ -1,4 +1,4 @@
-using Sytavio.Hardware.Communications;
+using Ebel.Hardware.Communications;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -21,7 +21,7 @@ namespace HwComWrapperNETGui.UserControls
 			if (!DesignMode)
 			{
 				// For any other bus type cbMode gets no items and no selection.
-				if (BusType == BusTypes.pC2_BUS_TYPE_ETHERNET_100BASET1)
+				if (BusType == BusTypes.Ethernet_V2)
 				{
 					cbMode.DataSource = new List<ETHModes> {
 				            ETHModes.pC2_ETH_MODE_SYTAVIO_100BASET1_MASTER,
@@ -31,7 +31,7 @@ namespace HwComWrapperNETGui.UserControls
 
 					cbMode.SelectedItem = ETHModes.pC2_ETH_MODE_SYTAVIO_100BASET1_MASTER;
 				}
-				else if (BusType == BusTypes.pC2_BUS_TYPE_802_3_ETHERNET)
+				else if (BusType == BusTypes.Ethernet)
 				{
 					cbMode.DataSource = new List<ETHModes> {
 				            ETHModes.pC2_ETH_MODE_MASTER,
@@ -322,7 +322,7 @@ namespace HwComWrapperNETGui.UserControls
 			if (newBusFilter.FlagVLAN == true)
 				newBusFilter.VLAN = Convert.ToInt16(numericUpDownVLAN.Value);
 			if (newBusFilter.FlagEtherType == true)
-				newBusFilter.EtherType = Convert.ToInt16(numericUpDownEtherType.Value);
+				newBusFilter.EtherType = Convert.ToUInt16(numericUpDownEtherType.Value);
 			if (newBusFilter.FlagDestinationIPv4 == true)
 			{
 				newBusFilter.DestinationIPv4 = GetIPAddress(textBoxDstIPv4Filter.Text);

@@ -57,7 +57,7 @@ namespace HwComWrapperNETGui.UserControls
             // out at 65534, which fits UInt16.
             ChannelConfigurationSENT config = new ChannelConfigurationSENT
             {
-                BusType = BusTypes.Sent,
+                BusType = BusTypes.SENT,
 
                 Direction = Convert.ToBoolean((SENTDirection)comboBoxDirection.SelectedItem),
                 SlowMessage = checkBoxSlow.Checked,
@@ -193,7 +193,7 @@ namespace HwComWrapperNETGui.UserControls
             {
                 IFilterConfiguration config = new FilterConfigurationSENT
                 {
-                    BusType = BusTypes.Sent,
+                    BusType = BusTypes.SENT,
                     ChannelId = 0,
                     SF = false
                 };
@@ -221,7 +221,7 @@ namespace HwComWrapperNETGui.UserControls
         private void OnButtonResetAllFiltersClicked(object sender, EventArgs e)
         {
             // Leaves the local filter list untouched.
-            ButtonResetAllFiltersClicked?.Invoke(this, new ResetAllFiltersEventArgs(BusTypes.Sent, 0));
+            ButtonResetAllFiltersClicked?.Invoke(this, new ResetAllFiltersEventArgs(BusTypes.SENT, 0));
         }
 
         private void OnButtonSetFilterConfigurationClicked(object sender, EventArgs e)
@@ -234,7 +234,7 @@ namespace HwComWrapperNETGui.UserControls
 
             IFilterConfiguration config = new FilterConfigurationSENT
             {
-                BusType = BusTypes.Sent,
+                BusType = BusTypes.SENT,
                 ChannelId = 0,
                 SF = checkBoxFilterConfigurationSF.Checked,
                 AA = checkBoxFilterConfigurationAA.Checked

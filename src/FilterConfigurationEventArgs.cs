@@ -1,4 +1,4 @@
-using Sytavio.Hardware.Communications;
+using Ebel.Hardware.Communications;
 using System;
 
 namespace HwComWrapperNETGui.UserControls

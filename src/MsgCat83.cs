@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Sytavio.Hardware.Communications;
+using Ebel.Hardware.Communications;
 using System.Linq;
 
 namespace HwComWrapperNETGui.UserControls

@@ -1,5 +1,5 @@
 using System;
-using Sytavio.Hardware.Communications;
+using Ebel.Hardware.Communications;
 
 namespace HwComWrapperNETGui.UserControls
 {
