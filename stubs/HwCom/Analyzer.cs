@@ -385,7 +385,7 @@ namespace Ebel.Hardware.Communications
 
         public byte[] Data { get; set; }
 
-        public override string ToString() => $"{BusType} channel {ChannelId}: {BitConverter.ToString(Data ?? new byte[0]).Replace('-', ' ')}";
+        public override string ToString() => BitConverter.ToString(Data ?? new byte[0]).Replace('-', ' ');
     }
 
     [Serializable]
@@ -397,7 +397,7 @@ namespace Ebel.Hardware.Communications
 
         public bool Ex { get; set; }
 
-        public override string ToString() => $"ID 0x{ID:X} DLC {DLC} {base.ToString()}";
+        public override string ToString() => $"ID 0x{ID:X} DLC {DLC}: {base.ToString()}";
     }
 
     [Serializable]
@@ -419,7 +419,7 @@ namespace Ebel.Hardware.Communications
 
         public LINChecksumType Checksum { get; set; }
 
-        public override string ToString() => $"Frame {FrameID} Length {Length} {base.ToString()}";
+        public override string ToString() => $"Frame {FrameID} Length {Length}: {base.ToString()}";
     }
 
     [Serializable]

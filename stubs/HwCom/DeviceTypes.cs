@@ -336,11 +336,11 @@ namespace Ebel.Hardware.Communications
     [Serializable]
     public class RbsStatus
     {
-        public bool Running { get; set; }
+        public List<byte> EcusOn { get; set; } = new List<byte>();
 
         public List<RbsChannel> Channels { get; set; }
 
-        public override string ToString() => Running ? "running" : "stopped";
+        public override string ToString() => EcusOn.Count == 0 ? "no ECU on" : "ECUs on: " + string.Join(", ", EcusOn);
     }
 
     /// <summary>
@@ -349,13 +349,13 @@ namespace Ebel.Hardware.Communications
     [Serializable]
     public class RbsChannelsConfig
     {
-        public List<RbsChannel> Channels { get; set; } = new List<RbsChannel>();
-
         public BusTypes BusType { get; set; }
 
         public BusTypes TinyType { get; set; }
 
-        public override string ToString() => $"{BusType} (TINY {TinyType}): " + string.Join(", ", Channels);
+        public byte ChannelCount { get; set; }
+
+        public override string ToString() => $"{ChannelCount} {BusType} channels (TINY {TinyType})";
     }
 
     [Serializable]
