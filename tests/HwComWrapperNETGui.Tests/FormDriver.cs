@@ -1,0 +1,107 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using HwComWrapperNETGui;
+
+namespace HwComWrapperNETGui.Tests
+{
+    /// <summary>
+    /// Starts the device stand-in on a free local port and shows the main window connected to it,
+    /// as a user would after TCP Open.
+    /// </summary>
+    public sealed class FormDriver : IDisposable
+    {
+        private readonly Process device;
+
+        public FormDriver(bool open = true, int port = 0)
+        {
+            Port = port == 0 ? FreePort() : port;
+            device = StartDevice(Port);
+            Form = new HwComForm(IPAddress.Loopback);
+            Form.Show();
+            Find<NumericUpDown>("nbdPort").Value = Port;
+            if (open)
+                Click("buttonTCPOpen");
+        }
+
+        public HwComForm Form { get; }
+
+        public int Port { get; }
+
+        public string Log => Find<RichTextBox>("tbLog").Text;
+
+        /// <summary>
+        /// The first control of type T in the window, such as one tab's panel.
+        /// </summary>
+        public T Panel<T>() where T : Control => All(Form).OfType<T>().First();
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control parent) =>
+            parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
+        public T Find<T>(string name, Control within = null) where T : Control =>
+            (within ?? Form).Controls.Find(name, true).OfType<T>().First();
+
+        /// <summary>
+        /// Brings the control's tab page to the front, clicks the button and returns what the log
+        /// pane gained.
+        /// </summary>
+        public string Click(string name, Control within = null)
+        {
+            var button = Find<Button>(name, within);
+            for (Control c = button; c != null; c = c.Parent)
+                if (c is TabPage page)
+                    ((TabControl)page.Parent).SelectedTab = page;
+            var before = Log.Length;
+            button.PerformClick();
+            return Log.Substring(before);
+        }
+
+        /// <summary>
+        /// Answers the next dialog of type TDialog that the following click opens.
+        /// </summary>
+        public void Answer<TDialog>(Action<TDialog> answer) where TDialog : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<TDialog>().FirstOrDefault(f => f.Visible);
+                if (dialog == null)
+                    return;
+                timer.Dispose();
+                answer(dialog);
+            };
+            timer.Start();
+        }
+
+        public void Dispose()
+        {
+            Form.Dispose();
+            if (!device.HasExited)
+                device.Kill();
+            device.Dispose();
+        }
+
+        public static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        private static Process StartDevice(int port)
+        {
+            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs", "HwComDevice", "bin", "Debug", "net48", "HwComDevice.exe");
+            var process = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" {port}") { UseShellExecute = false, RedirectStandardOutput = true });
+            // The device prints one line once it listens.
+            process.StandardOutput.ReadLine();
+            return process;
+        }
+    }
+}
