@@ -142,9 +142,7 @@ namespace HwComWrapperNETGui.Tests
         {
             using (var driver = new FormDriver())
             {
-                var device = (System.Diagnostics.Process)typeof(FormDriver).GetField("device", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(driver);
-                device.Kill();
-                device.WaitForExit();
+                driver.StopDevice();
 
                 var log = driver.Click("btnGetSlotInfos");
 

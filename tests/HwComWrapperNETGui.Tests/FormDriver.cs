@@ -78,11 +78,20 @@ namespace HwComWrapperNETGui.Tests
             timer.Start();
         }
 
+        /// <summary>
+        /// Ends the device stand-in, as when the device goes away during a session.
+        /// </summary>
+        public void StopDevice()
+        {
+            if (!device.HasExited)
+                device.Kill();
+            device.WaitForExit();
+        }
+
         public void Dispose()
         {
             Form.Dispose();
-            if (!device.HasExited)
-                device.Kill();
+            StopDevice();
             device.Dispose();
         }
 
