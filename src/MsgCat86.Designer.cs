@@ -116,14 +116,12 @@ namespace HwComWrapperNETGui.UserControls
 			// 
 			// btnStream
 			// 
-			this.btnStream.Enabled = false;
 			this.btnStream.Location = new System.Drawing.Point(289, 43);
 			this.btnStream.Name = "btnStream";
 			this.btnStream.Size = new System.Drawing.Size(160, 23);
 			this.btnStream.TabIndex = 2;
 			this.btnStream.Text = "Stream Replay Entries";
 			this.btnStream.UseVisualStyleBackColor = true;
-			this.btnStream.Visible = false;
 			this.btnStream.Click += new System.EventHandler(this.OnButtonReplayStreamClicked);
 			// 
 			// btnStatistics

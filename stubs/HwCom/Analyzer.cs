@@ -266,7 +266,7 @@ namespace Ebel.Hardware.Communications
 
     /// <summary>
     /// PhysicalAddress cannot be serialized, so the MACs are kept as their bytes. A new filter
-    /// matches any address until its flags say otherwise.
+    /// holds empty MACs and 0.0.0.0 (a new IPAddress: Mono cannot serialize IPAddress.Any).
     /// </summary>
     [Serializable]
     public class BusSpecificFilterETH : IBusSpecificFilter
@@ -306,9 +306,9 @@ namespace Ebel.Hardware.Communications
 
         public ushort EtherType { get; set; }
 
-        public IPAddress DestinationIPv4 { get; set; } = IPAddress.Any;
+        public IPAddress DestinationIPv4 { get; set; } = new IPAddress(0);
 
-        public IPAddress SourceIPv4 { get; set; } = IPAddress.Any;
+        public IPAddress SourceIPv4 { get; set; } = new IPAddress(0);
 
         public ushort DestinationPort { get; set; }
 

@@ -33,7 +33,7 @@ namespace HwComDevice
             }
         };
 
-        private NICConfig nicConfig = new NICConfig { IpAddress = IPAddress.Loopback, SubnetMask = IPAddress.Parse("255.0.0.0"), Gateway = IPAddress.Any };
+        private NICConfig nicConfig = new NICConfig { IpAddress = IPAddress.Parse("127.0.0.1"), SubnetMask = IPAddress.Parse("255.0.0.0"), Gateway = IPAddress.Parse("0.0.0.0") };
         private string deviceName = "HwComDevice";
         private WakeupSleepConfig wakeupSleepConfig = new WakeupSleepConfig();
         private TerminationConfig terminationConfig = new TerminationConfig();
@@ -300,8 +300,7 @@ namespace HwComDevice
         {
             sequenceUids.ForEach(uid => manipulations.Remove(uid));
             sequence = manipulationSequence;
-            sequenceUids = Add(manipulationSequence, ManipulationState.Active);
-            message = $"{sequence.Count} manipulations started{(cyclic ? ", cyclic" : "")}";
+            sequenceUids = Started(Add(manipulationSequence, ManipulationState.Active), cyclic);
         }
 
         public void StopRbsManipulation()
@@ -366,9 +365,9 @@ namespace HwComDevice
         // Manipulations with 64-bit UIDs: UIDs the device does not hold are left out of the answers.
         public ulong? AddRbsManipulation64(Manipulation manipulation) => Add(new List<Manipulation> { manipulation }, ManipulationState.Inactive)[0];
 
-        public List<ulong> AddAndStartRbsManipulation64(List<Manipulation> toAdd, bool cyclic) => Add(toAdd, ManipulationState.Active);
+        public List<ulong> AddAndStartRbsManipulation64(List<Manipulation> toAdd, bool cyclic) => Started(Add(toAdd, ManipulationState.Active), cyclic);
 
-        public List<ulong> StartRbsManipulation64(List<ulong> uids, bool cyclic) => SetState(uids, ManipulationState.Active);
+        public List<ulong> StartRbsManipulation64(List<ulong> uids, bool cyclic) => Started(SetState(uids, ManipulationState.Active), cyclic);
 
         public List<ulong> StopRbsManipulation64(List<ulong> uids) => SetState(uids, ManipulationState.Inactive);
 
@@ -385,6 +384,12 @@ namespace HwComDevice
             manipulations[uid] = new ManipulationStatus { Uid = uid, ManipulationTarget = m.ManipulationTarget, SequenceNumber = m.SequenceNumber, State = state };
             return uid;
         }).ToList();
+
+        private List<ulong> Started(List<ulong> uids, bool cyclic)
+        {
+            message = $"{uids.Count} manipulations started{(cyclic ? ", cyclic" : "")}";
+            return uids;
+        }
 
         private List<ulong> SetState(List<ulong> uids, ManipulationState state)
         {

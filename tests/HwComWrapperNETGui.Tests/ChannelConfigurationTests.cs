@@ -95,9 +95,7 @@ namespace HwComWrapperNETGui.Tests
             using (var driver = new FormDriver())
             {
                 var control = Show(driver, BusTypes.Ethernet);
-                // The IPv4 flags are on because a filter left at IPAddress.Any cannot be sent under Mono.
-                foreach (var flag in new[] { "checkBoxFilterConfigEtherType", "checkBoxFilterConfigDstIPv4", "checkBoxFilterConfigSrcIPv4" })
-                    driver.Find<CheckBox>(flag, control).Checked = true;
+                driver.Find<CheckBox>("checkBoxFilterConfigEtherType", control).Checked = true;
                 var etherType = driver.Find<NumericUpDown>("numericUpDownEtherType", control);
                 etherType.Value = 0x86DD;
                 driver.Click("buttonAddFilterLIN", control);

@@ -13,6 +13,7 @@ namespace HwComWrapperNETGui.Tests
             using (var driver = new FormDriver())
             {
                 var panel = driver.Panel<MsgCat01>();
+                Assert.Contains("GetNicConfig succeeded!", driver.Click("buttonGetNicConfig", panel));
                 driver.Find<TextBox>("textBoxIpAddress", panel).Text = "10.1.2.3";
                 driver.Find<TextBox>("textBoxSubnetMask", panel).Text = "255.255.0.0";
                 driver.Find<TextBox>("textBoxGateway", panel).Text = "10.1.0.1";

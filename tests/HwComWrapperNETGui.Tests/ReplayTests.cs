@@ -74,12 +74,7 @@ namespace HwComWrapperNETGui.Tests
         {
             using (var driver = new FormDriver())
             {
-                var panel = driver.Panel<MsgCat86>();
-                // The designer leaves this button hidden and disabled, so it is shown here to be clicked.
-                var stream = driver.Find<Button>("btnStream", panel);
-                stream.Visible = stream.Enabled = true;
-
-                var log = driver.Click("btnStream", panel);
+                var log = driver.Click("btnStream", driver.Panel<MsgCat86>());
 
                 Assert.Contains($"Message: \t43 entries{Environment.NewLine}", log);
                 Assert.Contains("ReplayStreamContainer Send succeeded!\r\n\tResult Code: \tOK\r\n\tMessage: \t43 entries sent", log);
