@@ -46,13 +46,13 @@ namespace HwComWrapperNETGui.Tests
             {
                 var panel = driver.Panel<MsgCat82>();
                 string box = null;
-                driver.AnswerOther(form => { box = form.Text; form.Close(); });
+                driver.Answer<Form>(form => { box = form.Text; form.Close(); });
                 driver.Find<NumericUpDown>("numericUpDownBitLength", panel).Value = 65;
 
                 Assert.Equal("", driver.Click("buttonChangeSignal", panel));
                 Assert.Equal("Bit length value too big", box);
 
-                driver.AnswerOther(form => { box = form.Text; form.Close(); });
+                driver.Answer<Form>(form => { box = form.Text; form.Close(); });
                 driver.Find<NumericUpDown>("numericUpDownBitLength", panel).Value = 8;
                 driver.Find<NumericUpDown>("numericUpDownValue", panel).Value = 256;
 

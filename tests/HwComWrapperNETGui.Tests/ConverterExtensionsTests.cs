@@ -14,12 +14,8 @@ namespace HwComWrapperNETGui.Tests
         /// </summary>
         private static T ClosingMessageBox<T>(Func<T> call)
         {
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (sender, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Modal)?.Close();
-                timer.Start();
-                return call();
-            }
+            FormDriver.AnswerNext<Form>(box => box.Close());
+            return call();
         }
 
         [Fact]

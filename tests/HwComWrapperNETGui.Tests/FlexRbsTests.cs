@@ -7,27 +7,6 @@ using Xunit;
 
 namespace HwComWrapperNETGui.Tests
 {
-    internal static class ForeignDialogs
-    {
-        /// <summary>
-        /// Answers the next window other than the main one, such as a message box or the collection
-        /// editor, whose types are not public.
-        /// </summary>
-        public static void AnswerOther(this FormDriver driver, Action<Form> answer)
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (sender, e) =>
-            {
-                var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f != driver.Form);
-                if (form == null)
-                    return;
-                timer.Dispose();
-                answer(form);
-            };
-            timer.Start();
-        }
-    }
-
     [Collection("Form")]
     public class FlexRbsTests
     {
@@ -295,7 +274,7 @@ namespace HwComWrapperNETGui.Tests
                 Assert.Contains("0 bytes at 10", driver.Click("button0D", panel));
 
                 string box = null;
-                driver.AnswerOther(form => { box = form.Text; form.Close(); });
+                driver.Answer<Form>(form => { box = form.Text; form.Close(); });
                 driver.Find<NumericUpDown>("numericUpDownLengthByteSet", panel).Value = 1;
 
                 Assert.Equal("", driver.Click("button0D", panel));
@@ -386,7 +365,7 @@ namespace HwComWrapperNETGui.Tests
         {
             using (var driver = new FormDriver())
             {
-                driver.AnswerOther(editor =>
+                driver.Answer<Form>(editor =>
                 {
                     Button(editor, "Add").PerformClick();
                     Button(editor, "OK").PerformClick();
@@ -405,7 +384,7 @@ namespace HwComWrapperNETGui.Tests
             using (var driver = new FormDriver())
             {
                 string editorTitle = null;
-                driver.AnswerOther(editor =>
+                driver.Answer<Form>(editor =>
                 {
                     editorTitle = editor.Text;
                     Button(editor, "Add").PerformClick();

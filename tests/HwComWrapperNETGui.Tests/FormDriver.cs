@@ -62,14 +62,21 @@ namespace HwComWrapperNETGui.Tests
         }
 
         /// <summary>
-        /// Answers the next dialog of type TDialog that the following click opens.
+        /// Answers the next dialog of type TDialog that the following click opens. With Form as
+        /// TDialog it answers any window but the main one, such as Mono's message box, file
+        /// dialog or collection editor, whose types are not public.
         /// </summary>
-        public void Answer<TDialog>(Action<TDialog> answer) where TDialog : Form
+        public void Answer<TDialog>(Action<TDialog> answer) where TDialog : Form => AnswerNext(answer, Form);
+
+        /// <summary>
+        /// Acts on the next visible window of type TDialog other than except once it shows.
+        /// </summary>
+        public static void AnswerNext<TDialog>(Action<TDialog> answer, Form except = null) where TDialog : Form
         {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
-                var dialog = Application.OpenForms.OfType<TDialog>().FirstOrDefault(f => f.Visible);
+                var dialog = Application.OpenForms.OfType<TDialog>().FirstOrDefault(f => f.Visible && f != except);
                 if (dialog == null)
                     return;
                 timer.Dispose();

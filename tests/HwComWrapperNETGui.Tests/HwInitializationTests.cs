@@ -7,36 +7,6 @@ using Xunit;
 
 namespace HwComWrapperNETGui.Tests
 {
-    /// <summary>
-    /// Answers Mono's own dialogs (the file dialog's form, the message box), whose types are
-    /// internal, so FormDriver.Answer cannot name them.
-    /// </summary>
-    internal static class MonoDialog
-    {
-        public static void Answer(string typeName, Action<Form> answer)
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (sender, e) =>
-            {
-                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == typeName);
-                if (dialog == null)
-                    return;
-                timer.Dispose();
-                answer(dialog);
-            };
-            timer.Start();
-        }
-
-        /// <summary>
-        /// Types the path into the file dialog's file name box and presses Open.
-        /// </summary>
-        public static void OpenFile(string path) => Answer("DialogForm", dialog =>
-        {
-            dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            ((Button)dialog.AcceptButton).PerformClick();
-        });
-    }
-
     [Collection("Form")]
     public class HwInitializationTests : IDisposable
     {
@@ -46,12 +16,21 @@ namespace HwComWrapperNETGui.Tests
 
         public void Dispose() => File.Delete(file);
 
+        /// <summary>
+        /// Types the path into the file dialog's file name box and presses Open.
+        /// </summary>
+        private static void OpenFile(FormDriver driver, string path) => driver.Answer<Form>(dialog =>
+        {
+            dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            ((Button)dialog.AcceptButton).PerformClick();
+        });
+
         [Fact]
         public void DownloadSendsThePickedFile()
         {
             using (var driver = new FormDriver())
             {
-                MonoDialog.OpenFile(file);
+                OpenFile(driver, file);
                 var log = driver.Click("buttonDownload", driver.Panel<MsgCat02>());
 
                 Assert.Contains($"Starting download ({file})...", log);
@@ -67,7 +46,7 @@ namespace HwComWrapperNETGui.Tests
             {
                 var panel = driver.Panel<MsgCat02>();
                 driver.Find<TextBox>("textBoxDestination", panel).Text = "/flash/app.bin";
-                MonoDialog.OpenFile(file);
+                OpenFile(driver, file);
                 var log = driver.Click("buttonDownloadDest", panel);
 
                 Assert.Contains($"Starting download ({file}) to /flash/app.bin...", log);
@@ -81,7 +60,7 @@ namespace HwComWrapperNETGui.Tests
         {
             using (var driver = new FormDriver())
             {
-                MonoDialog.OpenFile(file);
+                OpenFile(driver, file);
                 var log = driver.Click("buttonDownloadFPGA", driver.Panel<MsgCat02>());
 
                 Assert.Contains($"Starting download FPGA ({file})...", log);
@@ -95,7 +74,7 @@ namespace HwComWrapperNETGui.Tests
         {
             using (var driver = new FormDriver())
             {
-                MonoDialog.Answer("DialogForm", dialog => ((Button)dialog.CancelButton).PerformClick());
+                driver.Answer<Form>(dialog => ((Button)dialog.CancelButton).PerformClick());
 
                 Assert.Equal("", driver.Click("buttonDownload", driver.Panel<MsgCat02>()));
             }

@@ -138,11 +138,11 @@ namespace HwComWrapperNETGui.Tests
                 driver.Find<TextBox>("tbAccessPointNetmask", panel).Text = "no mask";
                 string nicCaption = null, wifiCaption = null;
 
-                MonoDialog.Answer("MessageBoxForm", box => { nicCaption = box.Text; box.Close(); });
+                driver.Answer<Form>(box => { nicCaption = box.Text; box.Close(); });
                 Assert.Equal("", driver.Click("buttonSetNicConfig", panel));
                 Assert.Equal("Gateway invalid", nicCaption);
 
-                MonoDialog.Answer("MessageBoxForm", box => { wifiCaption = box.Text; box.Close(); });
+                driver.Answer<Form>(box => { wifiCaption = box.Text; box.Close(); });
                 Assert.Equal("", driver.Click("buttonSetWifiConfig", panel));
                 Assert.Equal("Access Point Netmask invalid", wifiCaption);
             }
