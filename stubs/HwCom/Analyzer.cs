@@ -339,8 +339,6 @@ namespace Ebel.Hardware.Communications
         public List<IBusSpecificFilter> Filters { get; } = new List<IBusSpecificFilter>();
 
         void IFilterConfiguration.AddFilters(IEnumerable<IBusSpecificFilter> filters) => Filters.AddRange(filters);
-
-        public override string ToString() => $"{BusType} channel {ChannelId} SF={SF} AA={AA}: {string.Join("; ", Filters)}";
     }
 
     [Serializable]

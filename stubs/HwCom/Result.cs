@@ -22,8 +22,6 @@ namespace Ebel.Hardware.Communications
         public bool Ok => ResultType == ResultType.OK;
 
         public static implicit operator bool(Result result) => result != null && result.Ok;
-
-        public override string ToString() => $"{ResultType}: {Message}";
     }
 
     public enum ResultType
