@@ -12,7 +12,16 @@ namespace HwComWrapperNETGui.Tests
     {
         private readonly string file = Path.GetTempFileName();
 
-        public HwInitializationTests() => File.WriteAllBytes(file, new byte[] { 1, 2, 3, 4, 5 });
+        /// <summary>
+        /// Mono's file dialog remembers its last folder in ~/.mono/mwf_config; when that folder is
+        /// gone it falls back to a missing Desktop folder and refuses every file. The remembered
+        /// settings are dropped so the dialog opens where the tests run.
+        /// </summary>
+        public HwInitializationTests()
+        {
+            File.WriteAllBytes(file, new byte[] { 1, 2, 3, 4, 5 });
+            File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".mono", "mwf_config"));
+        }
 
         public void Dispose() => File.Delete(file);
 
