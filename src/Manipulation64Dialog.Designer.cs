@@ -39,7 +39,6 @@ namespace HwComWrapperNETGui.UserControls
             // 
             this.manipulationListControl.Location = new System.Drawing.Point(12, 12);
             this.manipulationListControl.Name = "manipulationListControl";
-            this.manipulationListControl.Size = new System.Drawing.Size(428, 231);
             this.manipulationListControl.TabIndex = 0;
             // 
             // checkBoxStartManipulations

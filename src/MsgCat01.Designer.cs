@@ -287,7 +287,6 @@ namespace HwComWrapperNETGui.UserControls
             // 
             this.wakeupSleepInfoControl.Location = new System.Drawing.Point(6, 19);
             this.wakeupSleepInfoControl.Name = "wakeupSleepInfoControl";
-            this.wakeupSleepInfoControl.Size = new System.Drawing.Size(417, 178);
             this.wakeupSleepInfoControl.TabIndex = 0;
             // 
             // buttonGetWakeupSleepConfig
@@ -324,7 +323,6 @@ namespace HwComWrapperNETGui.UserControls
             // 
             this.terminationInfoControl.Location = new System.Drawing.Point(6, 19);
             this.terminationInfoControl.Name = "terminationInfoControl";
-            this.terminationInfoControl.Size = new System.Drawing.Size(295, 177);
             this.terminationInfoControl.TabIndex = 0;
             // 
             // buttonGetTerminationConfig
@@ -361,7 +359,6 @@ namespace HwComWrapperNETGui.UserControls
             // 
             this.wifiConfigControl.Location = new System.Drawing.Point(6, 19);
             this.wifiConfigControl.Name = "wifiConfigControl";
-            this.wifiConfigControl.Size = new System.Drawing.Size(481, 296);
             this.wifiConfigControl.TabIndex = 0;
             // 
             // buttonGetWifiConfig

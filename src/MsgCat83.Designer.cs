@@ -530,7 +530,7 @@ namespace HwComWrapperNETGui.UserControls
 			this.groupBoxRbsServiceControlReq.Controls.Add(this.labelServiceProtocol);
 			this.groupBoxRbsServiceControlReq.Controls.Add(this.numericUpDownServiceChannel);
 			this.groupBoxRbsServiceControlReq.Controls.Add(this.labelServiceChannel);
-			this.groupBoxRbsServiceControlReq.Location = new System.Drawing.Point(335, 66);
+			this.groupBoxRbsServiceControlReq.Location = new System.Drawing.Point(352, 117);
 			this.groupBoxRbsServiceControlReq.Name = "groupBoxRbsServiceControlReq";
 			this.groupBoxRbsServiceControlReq.Size = new System.Drawing.Size(347, 157);
 			this.groupBoxRbsServiceControlReq.TabIndex = 30;
@@ -704,7 +704,6 @@ namespace HwComWrapperNETGui.UserControls
 			this.groupBox18.Controls.Add(this.label6);
 			this.groupBox18.Controls.Add(this.numericUpDownManipulationTarget);
 			this.groupBox18.Controls.Add(this.buttonGetManipulationStatus);
-			this.groupBox18.Controls.Add(this.groupBoxRbsServiceControlReq);
 			this.groupBox18.Controls.Add(this.label4);
 			this.groupBox18.Location = new System.Drawing.Point(9, 180);
 			this.groupBox18.Name = "groupBox18";
@@ -761,6 +760,7 @@ namespace HwComWrapperNETGui.UserControls
 			this.tabPage1.Controls.Add(this.groupBox7);
 			this.tabPage1.Controls.Add(this.groupBox18);
 			this.tabPage1.Controls.Add(this.groupBox6);
+			this.tabPage1.Controls.Add(this.groupBoxRbsServiceControlReq);
 			this.tabPage1.Location = new System.Drawing.Point(4, 22);
 			this.tabPage1.Name = "tabPage1";
 			this.tabPage1.Padding = new System.Windows.Forms.Padding(3);

@@ -361,7 +361,6 @@ namespace HwComWrapperNETGui.UserControls
             this.Controls.Add(this.cbDhcpEnabled);
             this.Controls.Add(this.label5);
             this.Controls.Add(this.nudWifiMode);
-            this.MaximumSize = new System.Drawing.Size(481, 296);
             this.MinimumSize = new System.Drawing.Size(481, 296);
             this.Name = "WifiConfigControl";
             this.Size = new System.Drawing.Size(481, 296);

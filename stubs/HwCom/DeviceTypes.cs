@@ -128,7 +128,7 @@ namespace Ebel.Hardware.Communications
         public override string ToString() =>
             $"Mode {Mode}, SSID '{Ssid}' (broadcast {BroadcastSsid}), AP {AccessPointAddress}/{AccessPointNetmask}, " +
             $"DHCP {DhcpEnable} {DhcpStartAddress}-{DhcpEndAddress} DNS {DnsAddress} GW {DefaultGw}, " +
-            $"Channel {(ChannelAutoselect ? "auto" : Channel.ToString(CultureInfo.InvariantCulture))} {ChannelBandwidth} MHz, " +
+            $"Channel {(ChannelAutoselect ? "auto" : Channel.ToString(CultureInfo.InvariantCulture))} bandwidth {ChannelBandwidth}, " +
             $"Power {SignalPower}, Encryption {EncryptionType}/{EncryptionParameters}";
     }
 

@@ -16,6 +16,8 @@ namespace HwComWrapperNETGui.Tests
     /// </summary>
     public sealed class FormDriver : IDisposable
     {
+        private static Exception answerFailure;
+
         private readonly Process device;
 
         public FormDriver(bool open = true, int port = 0)
@@ -43,8 +45,25 @@ namespace HwComWrapperNETGui.Tests
         private static System.Collections.Generic.IEnumerable<Control> All(Control parent) =>
             parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
-        public T Find<T>(string name, Control within = null) where T : Control =>
-            (within ?? Form).Controls.Find(name, true).OfType<T>().First();
+        /// <summary>
+        /// The control named name, checked to lie inside the visible area of each parent up to the
+        /// window or the dialog, as a user must see it to use it; a parent that scrolls shows it all.
+        /// </summary>
+        public T Find<T>(string name, Control within = null) where T : Control
+        {
+            var control = (within ?? Form).Controls.Find(name, true).OfType<T>().First();
+            var shown = control.Bounds;
+            for (var parent = control.Parent; !(parent is Form); parent = parent.Parent)
+            {
+                if (parent is ScrollableControl scrolling && scrolling.AutoScroll)
+                    shown = parent.Bounds;
+                else if (!parent.ClientRectangle.Contains(shown))
+                    throw new Xunit.Sdk.XunitException($"{control.Name} at {shown} lies outside {parent.Name} ({parent.ClientSize})");
+                else
+                    shown.Offset(parent.Location);
+            }
+            return control;
+        }
 
         /// <summary>
         /// Brings the control's tab page to the front, clicks the button and returns what the log
@@ -58,6 +77,10 @@ namespace HwComWrapperNETGui.Tests
                     ((TabControl)page.Parent).SelectedTab = page;
             var before = Log.Length;
             button.PerformClick();
+            var failure = answerFailure;
+            answerFailure = null;
+            if (failure != null)
+                throw failure;
             return Log.Substring(before);
         }
 
@@ -80,7 +103,16 @@ namespace HwComWrapperNETGui.Tests
                 if (dialog == null)
                     return;
                 timer.Dispose();
-                answer(dialog);
+                try
+                {
+                    answer(dialog);
+                }
+                catch (Exception failure)
+                {
+                    // Closed, the dialog lets the click return, and the click reports the failure.
+                    answerFailure = failure;
+                    dialog.Close();
+                }
             };
             timer.Start();
         }

@@ -112,7 +112,7 @@ namespace HwComWrapperNETGui.Tests
                 Assert.Contains("SSID 'Lab'", log);
                 Assert.Contains("AP 198.51.100.1/255.255.255.0", log);
                 Assert.Contains("DHCP True 198.51.100.100-198.51.100.105", log);
-                Assert.Contains("Channel 6 40000 MHz", log);
+                Assert.Contains("Channel 6 bandwidth 40000", log);
             }
         }
 
