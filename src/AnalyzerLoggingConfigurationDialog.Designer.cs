@@ -287,6 +287,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             // comboBoxLoggingBehaviour
             // 
+            this.comboBoxLoggingBehaviour.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxLoggingBehaviour.FormattingEnabled = true;
             this.comboBoxLoggingBehaviour.Location = new System.Drawing.Point(386, 139);
             this.comboBoxLoggingBehaviour.Margin = new System.Windows.Forms.Padding(2);
@@ -297,6 +298,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             // comboBoxStartupBehaviour
             // 
+            this.comboBoxStartupBehaviour.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxStartupBehaviour.FormattingEnabled = true;
             this.comboBoxStartupBehaviour.Location = new System.Drawing.Point(386, 103);
             this.comboBoxStartupBehaviour.Margin = new System.Windows.Forms.Padding(2);
@@ -308,6 +310,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             // comboBoxFilePath
             // 
+            this.comboBoxFilePath.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxFilePath.FormattingEnabled = true;
             this.comboBoxFilePath.Location = new System.Drawing.Point(386, 69);
             this.comboBoxFilePath.Margin = new System.Windows.Forms.Padding(2);
@@ -318,6 +321,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             // comboBoxTimeOption
             // 
+            this.comboBoxTimeOption.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxTimeOption.FormattingEnabled = true;
             this.comboBoxTimeOption.Location = new System.Drawing.Point(143, 103);
             this.comboBoxTimeOption.Margin = new System.Windows.Forms.Padding(2);
@@ -328,6 +332,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             // comboBoxFileFormat
             // 
+            this.comboBoxFileFormat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxFileFormat.FormattingEnabled = true;
             this.comboBoxFileFormat.Location = new System.Drawing.Point(143, 69);
             this.comboBoxFileFormat.Margin = new System.Windows.Forms.Padding(2);

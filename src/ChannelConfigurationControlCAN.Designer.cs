@@ -66,6 +66,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             // comboBoxBaudrate
             // 
+            this.comboBoxBaudrate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxBaudrate.FormattingEnabled = true;
             this.comboBoxBaudrate.Location = new System.Drawing.Point(62, 13);
             this.comboBoxBaudrate.Name = "comboBoxBaudrate";

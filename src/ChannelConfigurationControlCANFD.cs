@@ -185,17 +185,15 @@ namespace HwComWrapperNETGui.UserControls
                     newBusFilter.ID.ToString(CultureInfo.InvariantCulture),
                     newBusFilter.Ex.ToString(CultureInfo.InvariantCulture),
                     newBusFilter.FD.ToString(CultureInfo.InvariantCulture),
-                });
+                }) { Tag = newBusFilter };
 
             // Add filter-specification into list view box.
             lvFilters.Items.Add(lvItem);
         }
 
         /// <summary>
-        /// Each selected row is turned back into a filter by parsing its ID, Extended and FD text,
-        /// the same invariant-culture text that the add handler wrote. Because LabelEdit is on, the
-        /// ID text can be changed in place. A row whose text no longer parses is still removed from
-        /// the view, but no stored filter is matched for it.
+        /// Each selected row holds its filter in Tag, so the filter is found even after LabelEdit
+        /// has changed the row's ID text in place.
         /// </summary>
         private void OnButtonRemoveFilterClicked(object sender, EventArgs e)
         {
@@ -203,15 +201,8 @@ namespace HwComWrapperNETGui.UserControls
 
             foreach (ListViewItem lvFilter in lvFilters.SelectedItems)
             {
-                // Convert the list view item to filter specification.
-                if (lvFilter.SubItems.Count >= 3
-                    && uint.TryParse(lvFilter.SubItems[0].Text, out uint tempId)
-                    && bool.TryParse(lvFilter.SubItems[1].Text, out bool isExtended)
-                    && bool.TryParse(lvFilter.SubItems[2].Text, out bool isFdFrame))
-                {
-                    // Find filter
-                    removeSet.AddRange(busSpecificFilters.Where(p => p is BusSpecificFilterCANFD fe && fe.ID == tempId && fe.Ex == isExtended && fe.FD == isFdFrame));
-                }
+                // Find filter
+                removeSet.Add((IBusSpecificFilter)lvFilter.Tag);
 
                 // Remove filter from GUI
                 lvFilters.Items.Remove(lvFilter);
@@ -538,6 +529,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             // comboBoxCanFdArbitrationBaudrate
             // 
+            this.comboBoxCanFdArbitrationBaudrate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxCanFdArbitrationBaudrate.FormattingEnabled = true;
             this.comboBoxCanFdArbitrationBaudrate.Location = new System.Drawing.Point(112, 39);
             this.comboBoxCanFdArbitrationBaudrate.Name = "comboBoxCanFdArbitrationBaudrate";
@@ -555,6 +547,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             // comboBoxCanFdDataBaudrate
             // 
+            this.comboBoxCanFdDataBaudrate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxCanFdDataBaudrate.FormattingEnabled = true;
             this.comboBoxCanFdDataBaudrate.Location = new System.Drawing.Point(112, 13);
             this.comboBoxCanFdDataBaudrate.Name = "comboBoxCanFdDataBaudrate";

@@ -539,6 +539,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             // cbMode
             // 
+            this.cbMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMode.FormattingEnabled = true;
             this.cbMode.Location = new System.Drawing.Point(104, 19);
             this.cbMode.Name = "cbMode";

@@ -157,8 +157,8 @@ namespace HwComWrapperNETGui.UserControls
 		/// <summary>
 		///     Converts an Ip address string into an IP address.
 		/// </summary>
-		/// <param name="ipText">Either an Ipv4 (eg. 192.168.166.10) or Ipv6 (eg. ::1) string</param>
-		/// <returns>The parsed address, or null if the syntax is wrong</returns>
+		/// <param name="ipText">An Ipv4 (eg. 192.168.166.10) string</param>
+		/// <returns>The parsed address, or null if the syntax is wrong or it is no IPv4 address</returns>
 		private IPAddress GetIPAddress(string ipText)
 		{
 			StringBuilder errors = new StringBuilder();
@@ -166,13 +166,17 @@ namespace HwComWrapperNETGui.UserControls
 			IPAddress ipAddress = null;
 			try
 			{
-				// IPv6 text also parses here, so a value that is not IPv4 can reach the IPv4
-				// filter fields.
+				// IPv6 text also parses here, and is refused below, as the filter fields are IPv4.
 				ipAddress = IPAddress.Parse(ipText);
 			}
 			catch (FormatException formatEx)
 			{
 				errors.AppendLine("Wrong IP syntax: " + formatEx.Message + " [" + ipText + "]");
+			}
+			if (ipAddress != null && ipAddress.AddressFamily != System.Net.Sockets.AddressFamily.InterNetwork)
+			{
+				errors.AppendLine("Not an IPv4 address: [" + ipText + "]");
+				ipAddress = null;
 			}
 
 			if (errors.Length > 0)

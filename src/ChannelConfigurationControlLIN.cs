@@ -382,7 +382,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             this.numericUpDownFrameID.Location = new System.Drawing.Point(6, 180);
             this.numericUpDownFrameID.Maximum = new decimal(new int[] {
-            -1,
+            255,
             0,
             0,
             0});
@@ -491,7 +491,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             this.numericUpDownTimingOffset.Location = new System.Drawing.Point(130, 180);
             this.numericUpDownTimingOffset.Maximum = new decimal(new int[] {
-            -1,
+            65535,
             0,
             0,
             0});
@@ -503,7 +503,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             this.numericUpDownTimingPeriod.Location = new System.Drawing.Point(236, 181);
             this.numericUpDownTimingPeriod.Maximum = new decimal(new int[] {
-            -1,
+            65535,
             0,
             0,
             0});
@@ -537,6 +537,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             // comboBoxBaudrate
             // 
+            this.comboBoxBaudrate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxBaudrate.FormattingEnabled = true;
             this.comboBoxBaudrate.Location = new System.Drawing.Point(62, 18);
             this.comboBoxBaudrate.Name = "comboBoxBaudrate";
@@ -619,7 +620,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             this.numericUpDownSendMessage.Location = new System.Drawing.Point(74, 15);
             this.numericUpDownSendMessage.Maximum = new decimal(new int[] {
-            536870911,
+            255,
             0,
             0,
             0});
@@ -671,7 +672,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             this.numericUpDownFilterConfigurationPayloadLength.Location = new System.Drawing.Point(218, 13);
             this.numericUpDownFilterConfigurationPayloadLength.Maximum = new decimal(new int[] {
-            536870911,
+            255,
             0,
             0,
             0});
@@ -744,7 +745,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             this.numericUpDownFilterConfigurationFrameID.Location = new System.Drawing.Point(56, 15);
             this.numericUpDownFilterConfigurationFrameID.Maximum = new decimal(new int[] {
-            536870911,
+            255,
             0,
             0,
             0});

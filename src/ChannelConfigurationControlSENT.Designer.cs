@@ -222,6 +222,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             // comboBoxDirection
             // 
+            this.comboBoxDirection.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxDirection.FormattingEnabled = true;
             this.comboBoxDirection.Location = new System.Drawing.Point(58, 24);
             this.comboBoxDirection.Name = "comboBoxDirection";
@@ -481,6 +482,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             // comboBoxFormat
             // 
+            this.comboBoxFormat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxFormat.FormattingEnabled = true;
             this.comboBoxFormat.Location = new System.Drawing.Point(346, 36);
             this.comboBoxFormat.Name = "comboBoxFormat";

@@ -94,11 +94,8 @@ namespace HwComWrapperNETGui.UserControls
                     errorClockTickCount.SetError(numericUpDownClockTickCount, "When Pause Pulse is active the minimum accepted value is 12, Please change the value before trying again.");
                     return;
                 }
-                else
-                {
-                    errorClockTickCount.SetError(numericUpDownClockTickCount, "");
-                }
             }
+            errorClockTickCount.SetError(numericUpDownClockTickCount, "");
 
             ButtonSetChannelConfigurationClicked?.Invoke(this, new ChannelConfigurationsEventArgs(GetChannelConfiguration()));
         }

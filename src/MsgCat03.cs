@@ -379,6 +379,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             // comboBoxTransceiverSubState2
             // 
+            comboBoxTransceiverSubState2.DropDownStyle = ComboBoxStyle.DropDownList;
             comboBoxTransceiverSubState2.FormattingEnabled = true;
             comboBoxTransceiverSubState2.Location = new Point(105, 106);
             comboBoxTransceiverSubState2.Name = "comboBoxTransceiverSubState2";
@@ -387,6 +388,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             // comboBoxTransceiverSubState1
             // 
+            comboBoxTransceiverSubState1.DropDownStyle = ComboBoxStyle.DropDownList;
             comboBoxTransceiverSubState1.FormattingEnabled = true;
             comboBoxTransceiverSubState1.Location = new Point(105, 76);
             comboBoxTransceiverSubState1.Name = "comboBoxTransceiverSubState1";
@@ -395,6 +397,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             // comboBoxTransceiverState
             // 
+            comboBoxTransceiverState.DropDownStyle = ComboBoxStyle.DropDownList;
             comboBoxTransceiverState.FormattingEnabled = true;
             comboBoxTransceiverState.Location = new Point(105, 45);
             comboBoxTransceiverState.Name = "comboBoxTransceiverState";
@@ -583,6 +586,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             // cbApplicationType
             // 
+            cbApplicationType.DropDownStyle = ComboBoxStyle.DropDownList;
             cbApplicationType.FormattingEnabled = true;
             cbApplicationType.Location = new Point(102, 149);
             cbApplicationType.Name = "cbApplicationType";

@@ -558,6 +558,7 @@ namespace HwComWrapperNETGui.UserControls
 			this.buttonServiceOn.UseVisualStyleBackColor = true;
 			this.buttonServiceOn.Click += new System.EventHandler(this.OnButtonServiceOnClicked);
 			this.comboBoxServiceProtocol.DisplayMember = "Value";
+			this.comboBoxServiceProtocol.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBoxServiceProtocol.FormattingEnabled = true;
 			this.comboBoxServiceProtocol.Location = new System.Drawing.Point(251, 25);
 			this.comboBoxServiceProtocol.Name = "comboBoxServiceProtocol";
@@ -713,7 +714,7 @@ namespace HwComWrapperNETGui.UserControls
 			this.groupBox18.Text = "COM_GetRBSManipulationStatusReq";
 			this.numericUpDownManipulationSequenceNumber.Location = new System.Drawing.Point(173, 41);
 			this.numericUpDownManipulationSequenceNumber.Maximum = new decimal(new int[] {
-            -1,
+            255,
             0,
             0,
             0});

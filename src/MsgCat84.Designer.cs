@@ -219,6 +219,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             // comboBoxBusTypes
             // 
+            this.comboBoxBusTypes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxBusTypes.FormattingEnabled = true;
             this.comboBoxBusTypes.Location = new System.Drawing.Point(9, 35);
             this.comboBoxBusTypes.Name = "comboBoxBusTypes";
@@ -276,6 +277,7 @@ namespace HwComWrapperNETGui.UserControls
             // comboBoxPersistenceCommand
             // 
             this.comboBoxPersistenceCommand.DisplayMember = "Value";
+            this.comboBoxPersistenceCommand.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxPersistenceCommand.FormattingEnabled = true;
             this.comboBoxPersistenceCommand.Items.AddRange(new object[] {
             resources.GetObject("comboBoxPersistenceCommand.Items"),
@@ -411,7 +413,7 @@ namespace HwComWrapperNETGui.UserControls
             // numericUpDownTargetPort
             // 
             this.numericUpDownTargetPort.Location = new System.Drawing.Point(286, 46);
-            this.numericUpDownTargetPort.Maximum = new decimal(new int[] { 536870911, 0, 0, 0 });
+            this.numericUpDownTargetPort.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             this.numericUpDownTargetPort.Name = "numericUpDownTargetPort";
             this.numericUpDownTargetPort.Size = new System.Drawing.Size(68, 20);
             this.numericUpDownTargetPort.TabIndex = 33;
@@ -419,7 +421,7 @@ namespace HwComWrapperNETGui.UserControls
             // numericUpDownThreasholdSize
             // 
             this.numericUpDownThreasholdSize.Location = new System.Drawing.Point(112, 73);
-            this.numericUpDownThreasholdSize.Maximum = new decimal(new int[] { 536870911, 0, 0, 0 });
+            this.numericUpDownThreasholdSize.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             this.numericUpDownThreasholdSize.Name = "numericUpDownThreasholdSize";
             this.numericUpDownThreasholdSize.Size = new System.Drawing.Size(68, 20);
             this.numericUpDownThreasholdSize.TabIndex = 32;
@@ -427,7 +429,7 @@ namespace HwComWrapperNETGui.UserControls
             // numericUpDownStatisticInterval
             // 
             this.numericUpDownStatisticInterval.Location = new System.Drawing.Point(112, 46);
-            this.numericUpDownStatisticInterval.Maximum = new decimal(new int[] { 536870911, 0, 0, 0 });
+            this.numericUpDownStatisticInterval.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             this.numericUpDownStatisticInterval.Name = "numericUpDownStatisticInterval";
             this.numericUpDownStatisticInterval.Size = new System.Drawing.Size(68, 20);
             this.numericUpDownStatisticInterval.TabIndex = 31;
@@ -436,7 +438,7 @@ namespace HwComWrapperNETGui.UserControls
             // numericUpDownDataInterval
             // 
             this.numericUpDownDataInterval.Location = new System.Drawing.Point(112, 19);
-            this.numericUpDownDataInterval.Maximum = new decimal(new int[] { 536870911, 0, 0, 0 });
+            this.numericUpDownDataInterval.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             this.numericUpDownDataInterval.Name = "numericUpDownDataInterval";
             this.numericUpDownDataInterval.Size = new System.Drawing.Size(68, 20);
             this.numericUpDownDataInterval.TabIndex = 30;
@@ -445,6 +447,7 @@ namespace HwComWrapperNETGui.UserControls
             // comboBoxTargetType
             // 
             this.comboBoxTargetType.DisplayMember = "Value";
+            this.comboBoxTargetType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxTargetType.FormattingEnabled = true;
             this.comboBoxTargetType.Location = new System.Drawing.Point(286, 71);
             this.comboBoxTargetType.Name = "comboBoxTargetType";
@@ -482,6 +485,7 @@ namespace HwComWrapperNETGui.UserControls
             // comboBoxProtocolFormat
             // 
             this.comboBoxProtocolFormat.DisplayMember = "Value";
+            this.comboBoxProtocolFormat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxProtocolFormat.FormattingEnabled = true;
             this.comboBoxProtocolFormat.Location = new System.Drawing.Point(286, 18);
             this.comboBoxProtocolFormat.Name = "comboBoxProtocolFormat";
@@ -501,6 +505,7 @@ namespace HwComWrapperNETGui.UserControls
             // comboBoxTransportProtocol
             // 
             this.comboBoxTransportProtocol.DisplayMember = "Value";
+            this.comboBoxTransportProtocol.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxTransportProtocol.FormattingEnabled = true;
             this.comboBoxTransportProtocol.Location = new System.Drawing.Point(112, 99);
             this.comboBoxTransportProtocol.Name = "comboBoxTransportProtocol";
@@ -721,7 +726,7 @@ namespace HwComWrapperNETGui.UserControls
             // numericUpDownPTPStepsRemoved
             // 
             this.numericUpDownPTPStepsRemoved.Location = new System.Drawing.Point(302, 64);
-            this.numericUpDownPTPStepsRemoved.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
+            this.numericUpDownPTPStepsRemoved.Maximum = new decimal(new int[] { 32767, 0, 0, 0 });
             this.numericUpDownPTPStepsRemoved.Name = "numericUpDownPTPStepsRemoved";
             this.numericUpDownPTPStepsRemoved.Size = new System.Drawing.Size(68, 20);
             this.numericUpDownPTPStepsRemoved.TabIndex = 57;
@@ -784,6 +789,7 @@ namespace HwComWrapperNETGui.UserControls
             // comboBoxAnnounceClockAccurracy
             // 
             this.comboBoxAnnounceClockAccurracy.DisplayMember = "Value";
+            this.comboBoxAnnounceClockAccurracy.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxAnnounceClockAccurracy.FormattingEnabled = true;
             this.comboBoxAnnounceClockAccurracy.Items.AddRange(new object[] {
             resources.GetObject("comboBoxAnnounceClockAccurracy.Items"),
@@ -806,6 +812,7 @@ namespace HwComWrapperNETGui.UserControls
             // comboBoxAnnounceClockClass
             // 
             this.comboBoxAnnounceClockClass.DisplayMember = "Value";
+            this.comboBoxAnnounceClockClass.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxAnnounceClockClass.FormattingEnabled = true;
             this.comboBoxAnnounceClockClass.Items.AddRange(new object[] {
             resources.GetObject("comboBoxAnnounceClockClass.Items"),
@@ -828,6 +835,7 @@ namespace HwComWrapperNETGui.UserControls
             // comboBoxAnnounceTimeSource
             // 
             this.comboBoxAnnounceTimeSource.DisplayMember = "Value";
+            this.comboBoxAnnounceTimeSource.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxAnnounceTimeSource.FormattingEnabled = true;
             this.comboBoxAnnounceTimeSource.Items.AddRange(new object[] {
             resources.GetObject("comboBoxAnnounceTimeSource.Items"),
@@ -1081,6 +1089,7 @@ namespace HwComWrapperNETGui.UserControls
             // comboBoxTimeSource
             // 
             this.comboBoxTimeSource.DisplayMember = "Value";
+            this.comboBoxTimeSource.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxTimeSource.FormattingEnabled = true;
             this.comboBoxTimeSource.Location = new System.Drawing.Point(79, 65);
             this.comboBoxTimeSource.Name = "comboBoxTimeSource";

@@ -137,9 +137,15 @@ namespace HwComWrapperNETGui.UserControls
             var handler = this.ButtonAnalyzerConfigureClicked;
             if (handler != null)
             {
-                // Convert.ToUInt16 throws OverflowException above 65535, and the numeric inputs
-                // here allow more. Convert.ToByte throws FormatException on non-numeric text and
-                // OverflowException above 255. In either case no event is raised.
+                // The numeric inputs allow at most 65535, which fits UInt16. An address part that
+                // is no number from 0 to 255 is named in a message box and nothing is raised.
+                if (!byte.TryParse(this.textBoxIP0.Text, out _) || !byte.TryParse(this.textBoxIP1.Text, out _)
+                    || !byte.TryParse(this.textBoxIP2.Text, out _) || !byte.TryParse(this.textBoxIP3.Text, out _))
+                {
+                    MessageBox.Show("The target IP address is not a valid address.", "IP Address invalid", MessageBoxButtons.OK);
+                    return;
+                }
+
                 IAnalyzerConfiguration analyzerConfiguration = new AnalyzerConfiguration
                 {
                     AnalyzerConfigVersion = CurrentAnalyzerConfigVersion,
@@ -184,11 +190,16 @@ namespace HwComWrapperNETGui.UserControls
 
         /// <summary>
         /// The panel holds exactly one child control for the selected bus type. Clearing it first
-        /// keeps an earlier control from staying next to the new one.
+        /// keeps an earlier control from staying next to the new one; the earlier control is then
+        /// disposed.
         /// </summary>
         private void comboBoxBusTypes_SelectedIndexChanged(object sender, EventArgs e)
         {
+            var removedControls = new Control[this.panelChannelConfiguration.Controls.Count];
+            this.panelChannelConfiguration.Controls.CopyTo(removedControls, 0);
             this.panelChannelConfiguration.Controls.Clear();
+            foreach (var removedControl in removedControls)
+                removedControl.Dispose();
             BusTypes selectedBustype = (BusTypes)this.comboBoxBusTypes.SelectedValue;
             switch (selectedBustype)
             {

@@ -278,6 +278,7 @@ namespace HwComWrapperNETGui.UserControls
 			// 
 			// cbControlCommand
 			// 
+			this.cbControlCommand.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbControlCommand.FormattingEnabled = true;
 			this.cbControlCommand.Location = new System.Drawing.Point(121, 45);
 			this.cbControlCommand.Name = "cbControlCommand";

@@ -104,6 +104,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             // comboBoxTermination
             // 
+            this.comboBoxTermination.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxTermination.FormattingEnabled = true;
             this.comboBoxTermination.Location = new System.Drawing.Point(53, 150);
             this.comboBoxTermination.Name = "comboBoxTermination";

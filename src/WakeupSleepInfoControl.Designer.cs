@@ -213,6 +213,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             // comboBoxSleep
             // 
+            this.comboBoxSleep.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxSleep.FormattingEnabled = true;
             this.comboBoxSleep.Location = new System.Drawing.Point(93, 150);
             this.comboBoxSleep.Name = "comboBoxSleep";
@@ -221,6 +222,7 @@ namespace HwComWrapperNETGui.UserControls
             // 
             // comboBoxWakeup
             // 
+            this.comboBoxWakeup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxWakeup.FormattingEnabled = true;
             this.comboBoxWakeup.Location = new System.Drawing.Point(174, 150);
             this.comboBoxWakeup.Name = "comboBoxWakeup";

@@ -502,6 +502,7 @@ namespace HwComWrapperNETGui
                     );
 
             }
+            analyzerConfigDialog.Dispose();
         }
 
         private void OnSetReplayConfiguration(object sender, ReplayConfigureEventArgs e)
@@ -1451,7 +1452,7 @@ namespace HwComWrapperNETGui
             this.cbSlotIndexSelection.Enabled = this.slotInfos != null && this.slotInfos.Count > 0;
             this.cbSlotIndexSelection.Items.Clear();
 
-            if (this.slotInfos != null)
+            if (this.slotInfos != null && this.slotInfos.Count > 0)
             {
                 for (int i = 0; i < this.slotInfos.Count; ++i)
                     this.cbSlotIndexSelection.Items.Add(this.slotInfos.SlotInfo[i].SlotIndex.ToString());
@@ -1469,6 +1470,8 @@ namespace HwComWrapperNETGui
             {
                 this.components.Dispose();
             }
+            if (disposing)
+                this.com?.Dispose();
             base.Dispose(disposing);
         }
 

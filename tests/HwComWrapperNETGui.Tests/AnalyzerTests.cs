@@ -44,6 +44,31 @@ namespace HwComWrapperNETGui.Tests
         }
 
         [Fact]
+        public void ConfigureAnalyzerTakesEachIntervalsLargestValueAndRefusesAnAddressPartThatIsNoByte()
+        {
+            using (var driver = new FormDriver())
+            {
+                var panel = driver.Panel<MsgCat84>();
+                foreach (var input in new[] { "numericUpDownDataInterval", "numericUpDownStatisticInterval", "numericUpDownThreasholdSize", "numericUpDownTargetPort" })
+                {
+                    var spinner = driver.Find<NumericUpDown>(input, panel);
+                    spinner.Value = spinner.Maximum;
+                }
+                Assert.Contains("AnalyzerConfig succeeded!", driver.Click("buttonAnalyzerConfig", panel));
+
+                foreach (var text in new[] { "256", "1a" })
+                {
+                    string box = null;
+                    driver.Answer<Form>(form => { box = form.Text; form.Close(); });
+                    driver.Find<TextBox>("textBoxIP0", panel).Text = text;
+
+                    Assert.Equal("", driver.Click("buttonAnalyzerConfig", panel));
+                    Assert.Equal("IP Address invalid", box);
+                }
+            }
+        }
+
+        [Fact]
         public void ChannelStartsAndStopsOnTheEnteredChannel()
         {
             using (var driver = new FormDriver())
@@ -78,6 +103,8 @@ namespace HwComWrapperNETGui.Tests
             {
                 var panel = driver.Panel<MsgCat84>();
                 driver.Find<NumericUpDown>("numericUpDownPTPVariance", panel).Value = -5;
+                var stepsRemoved = driver.Find<NumericUpDown>("numericUpDownPTPStepsRemoved", panel);
+                stepsRemoved.Value = stepsRemoved.Maximum;
 
                 Assert.Contains("AnalyzerConfigurePTPTimeSync succeeded!", driver.Click("buttonAnalyzerPTP", panel));
             }

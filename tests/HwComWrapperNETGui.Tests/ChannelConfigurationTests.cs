@@ -90,6 +90,60 @@ namespace HwComWrapperNETGui.Tests
         }
 
         [Fact]
+        public void CanFdRowWithAnEditedIdRemovesItsOwnFilter()
+        {
+            using (var driver = new FormDriver())
+            {
+                var control = (ChannelConfigurationControlCANFD)Show(driver, BusTypes.CAN_FD);
+                var sent = new List<FilterConfiguration>();
+                control.ButtonSetFilterConfigurationClicked += (sender, e) => sent.Add((FilterConfiguration)e.FilterConfiguration);
+                var id = driver.Find<NumericUpDown>("numericUpDownFilterConfigurationCanFdID", control);
+                foreach (var value in new[] { 5, 6, 7 })
+                {
+                    id.Value = value;
+                    driver.Click("buttonAddFilterCANFD", control);
+                }
+                var view = driver.Find<ListView>("lvFilters", control);
+
+                // The ID cell is edited in place (LabelEdit), once to another filter's ID and once to no number.
+                view.Items[0].Text = "6";
+                view.Items[2].Text = "x";
+                view.Items[0].Selected = true;
+                view.Items[2].Selected = true;
+                driver.Click("btRemoveFilter", control);
+                driver.Click("button3", control);
+
+                Assert.Equal(new uint[] { 5, 7 }, sent[0].Filters.Select(filter => ((BusSpecificFilterCANFD)filter).ID));
+                Assert.Equal(new uint[] { 6 }, sent[1].Filters.Select(filter => ((BusSpecificFilterCANFD)filter).ID));
+            }
+        }
+
+        /// <summary>
+        /// Each LIN input set to the largest value it allows is added and sent.
+        /// </summary>
+        [Theory]
+        [InlineData("buttonScheduleTableAdd", "buttonSetChannelConfiguration", "AnalyzerConfigureChannel succeeded!", "numericUpDownFrameID", "numericUpDownTimingOffset", "numericUpDownTimingPeriod")]
+        [InlineData("buttonAddFilterLIN", "buttonSetFilterConfigurationLIN", "1 filters on LIN channel 0", "numericUpDownFilterConfigurationFrameID", "numericUpDownFilterConfigurationPayloadLength")]
+        [InlineData(null, "buttonSendMessageLIN", "AnalyzerSendMessage succeeded!", "numericUpDownSendMessage")]
+        public void LinInputsAtTheirLargestValueReachTheChannel(string add, string send, string sent, params string[] inputs)
+        {
+            using (var driver = new FormDriver())
+            {
+                var control = Show(driver, BusTypes.LIN);
+                foreach (var input in inputs)
+                {
+                    var spinner = driver.Find<NumericUpDown>(input, control);
+                    spinner.Value = spinner.Maximum;
+                }
+                driver.Find<TextBox>("textBoxSendMessageData", control).Text = "01";
+                if (add != null)
+                    driver.Click(add, control);
+
+                Assert.Contains(sent, driver.Click(send, control));
+            }
+        }
+
+        [Fact]
         public void EthernetFilterWithEtherTypeAbove32767IsAddedAndRemoved()
         {
             using (var driver = new FormDriver())

@@ -425,6 +425,8 @@ namespace HwComWrapperNETGui.Tests
 
                 var status = driver.Click("buttonGetManipulationStatus", panel);
                 driver.Find<NumericUpDown>("numericUpDownManipulationTarget", panel).Value = 8;
+                var sequenceNumber = driver.Find<NumericUpDown>("numericUpDownManipulationSequenceNumber", panel);
+                sequenceNumber.Value = sequenceNumber.Maximum;
                 var unknown = driver.Click("buttonGetManipulationStatus", panel);
 
                 Assert.Contains("GetRbsManipulationStatus succeeded!", status);

@@ -66,6 +66,16 @@ namespace HwComWrapperNETGui.Tests
         }
 
         /// <summary>
+        /// Sends the text to the control key by key (WM_CHAR), as a user types it.
+        /// </summary>
+        public static void Type(Control control, string text)
+        {
+            var wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            foreach (var key in text)
+                wndProc.Invoke(control, new object[] { Message.Create(control.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
+        }
+
+        /// <summary>
         /// Brings the control's tab page to the front, clicks the button and returns what the log
         /// pane gained.
         /// </summary>

@@ -51,6 +51,8 @@ namespace HwComWrapperNETGui.Tests
                 driver.Find<NumericUpDown>("numericUpDownSlotID", infos).Value = 2;
                 driver.Find<ComboBox>("comboBoxSleep", infos).SelectedItem = "Enable";
                 driver.Find<ComboBox>("comboBoxWakeup", infos).SelectedItem = "Disable";
+                // What a user types into the box leaves a choice chosen.
+                FormDriver.Type(driver.Find<ComboBox>("comboBoxWakeup", infos), "Dis");
                 driver.Click("buttonAddWUPSleepInfo", infos);
 
                 Assert.Contains("SetWakeupSleepConfig succeeded!", driver.Click("buttonSetWakeupSleepConfig", panel));
