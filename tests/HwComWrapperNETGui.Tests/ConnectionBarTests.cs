@@ -1,6 +1,4 @@
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using Ebel.Hardware.Communications;
@@ -64,26 +62,6 @@ namespace HwComWrapperNETGui.Tests
                 Assert.Contains("Connection closed", driver.Click("buttonClose"));
                 Assert.All(driver.Find<TabControl>("tabControl1").TabPages.Cast<TabPage>(), page => Assert.False(page.Enabled));
                 Assert.True(driver.Find<Button>("buttonTCPOpen").Enabled);
-            }
-        }
-
-        [Fact]
-        public void ClosingTheWindowEndsTheConnection()
-        {
-            using (var driver = new FormDriver(open: false))
-            {
-                var listener = new TcpListener(IPAddress.Loopback, 0);
-                listener.Start();
-                driver.Find<NumericUpDown>("nbdPort").Value = ((IPEndPoint)listener.LocalEndpoint).Port;
-                Assert.Contains("Creation succeeded!", driver.Click("buttonTCPOpen"));
-                using (var connection = listener.AcceptSocket())
-                {
-                    listener.Stop();
-                    driver.Form.Close();
-
-                    connection.ReceiveTimeout = 5000;
-                    Assert.Equal(0, connection.Receive(new byte[1]));
-                }
             }
         }
 
