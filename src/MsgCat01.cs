@@ -87,20 +87,17 @@ namespace HwComWrapperNETGui.UserControls
 
         private void OnButtonSetDeviceNameClicked(object sender, EventArgs e)
         {
-            var handler = ButtonSetDeviceNameClicked;
-            handler?.Invoke(this, new DeviceNameEventArgs(textBoxDeviceName.Text));
+            ButtonSetDeviceNameClicked?.Invoke(this, new DeviceNameEventArgs(textBoxDeviceName.Text));
         }
 
         private void OnButtonSetWakeupSleepConfigClicked(object sender, EventArgs e)
         {
-            var handler = ButtonSetWakeupSleepConfigClicked;
-            handler?.Invoke(this, new WakeupSleepConfigEventArgs(wakeupSleepInfoControl.GetWakeupSleepConfig()));
+            ButtonSetWakeupSleepConfigClicked?.Invoke(this, new WakeupSleepConfigEventArgs(wakeupSleepInfoControl.GetWakeupSleepConfig()));
         }
 
         private void OnButtonSetTerminationConfigClicked(object sender, EventArgs e)
         {
-            var handler = ButtonSetTerminationConfigClicked;
-            handler?.Invoke(this, new TerminationConfigEventArgs(terminationInfoControl.GetTerminationConfig()));
+            ButtonSetTerminationConfigClicked?.Invoke(this, new TerminationConfigEventArgs(terminationInfoControl.GetTerminationConfig()));
         }
 
         private void OnButtonSetSwSleepConfigClicked(object sender, EventArgs e)

@@ -30,8 +30,7 @@ namespace HwComWrapperNETGui.UserControls
 
         private void OnButtonDownloadDestClicked(object sender, EventArgs e)
         {
-            var handler = ButtonDownloadDestClicked;
-            handler?.Invoke(this, new DownloadDestinationEventArgs(textBoxDestination.Text));
+            ButtonDownloadDestClicked?.Invoke(this, new DownloadDestinationEventArgs(textBoxDestination.Text));
         }
     }
 }
