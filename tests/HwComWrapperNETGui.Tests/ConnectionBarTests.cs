@@ -16,7 +16,7 @@ namespace HwComWrapperNETGui.Tests
             using (var driver = new FormDriver(open: false))
             {
                 Assert.Contains("Creation succeeded!", driver.Click("buttonTCPOpen"));
-                Assert.Contains("GetVersion succeeded!", driver.Click("button01", driver.Panel<UserControls.MsgCat00>()));
+                Assert.Contains("GetVersion succeeded!", driver.Click("button01", driver.Panel<MsgCat00>()));
             }
         }
 

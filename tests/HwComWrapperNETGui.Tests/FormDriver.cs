@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -6,7 +7,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
-using HwComWrapperNETGui;
 
 namespace HwComWrapperNETGui.Tests
 {
@@ -42,7 +42,7 @@ namespace HwComWrapperNETGui.Tests
         /// </summary>
         public T Panel<T>() where T : Control => All(Form).OfType<T>().First();
 
-        private static System.Collections.Generic.IEnumerable<Control> All(Control parent) =>
+        private static IEnumerable<Control> All(Control parent) =>
             parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
         /// <summary>
