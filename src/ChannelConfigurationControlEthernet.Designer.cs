@@ -37,9 +37,9 @@ namespace HwComWrapperNETGui.UserControls
             this.panelFilterActions = new System.Windows.Forms.Panel();
             this.checkBoxFilterConfigurationSF = new System.Windows.Forms.CheckBox();
             this.checkBoxFilterConfigurationAA = new System.Windows.Forms.CheckBox();
-            this.buttonResetAllFiltersLIN = new System.Windows.Forms.Button();
-            this.buttonSetFilterConfigurationLIN = new System.Windows.Forms.Button();
-            this.groupBoxConfigureFilterCANFD = new System.Windows.Forms.GroupBox();
+            this.buttonResetAllFiltersETH = new System.Windows.Forms.Button();
+            this.buttonSetFilterConfigurationETH = new System.Windows.Forms.Button();
+            this.groupBoxConfigureFilterETH = new System.Windows.Forms.GroupBox();
             this.numericUpDownSrcPort = new System.Windows.Forms.NumericUpDown();
             this.numericUpDownDstPort = new System.Windows.Forms.NumericUpDown();
             this.numericUpDownEtherType = new System.Windows.Forms.NumericUpDown();
@@ -67,8 +67,8 @@ namespace HwComWrapperNETGui.UserControls
             this.coDstPort = new System.Windows.Forms.ColumnHeader();
             this.coSrcPort = new System.Windows.Forms.ColumnHeader();
             this.checkBoxFilterConfigDstMAC = new System.Windows.Forms.CheckBox();
-            this.buttonClearFilterLIN = new System.Windows.Forms.Button();
-            this.buttonAddFilterLIN = new System.Windows.Forms.Button();
+            this.buttonClearFilterETH = new System.Windows.Forms.Button();
+            this.buttonAddFilterETH = new System.Windows.Forms.Button();
             this.lbVlanIds = new System.Windows.Forms.Label();
             this.tbVlanIds = new System.Windows.Forms.TextBox();
             this.buttonSetChannelConfiguration = new System.Windows.Forms.Button();
@@ -80,7 +80,7 @@ namespace HwComWrapperNETGui.UserControls
             this.gbEthernetConfig.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.panelFilterActions.SuspendLayout();
-            this.groupBoxConfigureFilterCANFD.SuspendLayout();
+            this.groupBoxConfigureFilterETH.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSrcPort)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownDstPort)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownEtherType)).BeginInit();
@@ -108,7 +108,7 @@ namespace HwComWrapperNETGui.UserControls
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.panelFilterActions);
-            this.groupBox1.Controls.Add(this.groupBoxConfigureFilterCANFD);
+            this.groupBox1.Controls.Add(this.groupBoxConfigureFilterETH);
             this.groupBox1.Location = new System.Drawing.Point(-1, 119);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(512, 368);
@@ -120,8 +120,8 @@ namespace HwComWrapperNETGui.UserControls
             // 
             this.panelFilterActions.Controls.Add(this.checkBoxFilterConfigurationSF);
             this.panelFilterActions.Controls.Add(this.checkBoxFilterConfigurationAA);
-            this.panelFilterActions.Controls.Add(this.buttonResetAllFiltersLIN);
-            this.panelFilterActions.Controls.Add(this.buttonSetFilterConfigurationLIN);
+            this.panelFilterActions.Controls.Add(this.buttonResetAllFiltersETH);
+            this.panelFilterActions.Controls.Add(this.buttonSetFilterConfigurationETH);
             this.panelFilterActions.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panelFilterActions.Location = new System.Drawing.Point(3, 335);
             this.panelFilterActions.Name = "panelFilterActions";
@@ -152,55 +152,55 @@ namespace HwComWrapperNETGui.UserControls
             this.checkBoxFilterConfigurationAA.Text = "Accept All Flag";
             this.checkBoxFilterConfigurationAA.UseVisualStyleBackColor = true;
             // 
-            // buttonResetAllFiltersLIN
+            // buttonResetAllFiltersETH
             // 
-            this.buttonResetAllFiltersLIN.Location = new System.Drawing.Point(264, 3);
-            this.buttonResetAllFiltersLIN.Name = "buttonResetAllFiltersLIN";
-            this.buttonResetAllFiltersLIN.Size = new System.Drawing.Size(75, 23);
-            this.buttonResetAllFiltersLIN.TabIndex = 0;
-            this.buttonResetAllFiltersLIN.Text = "Reset All";
-            this.buttonResetAllFiltersLIN.UseVisualStyleBackColor = true;
-            this.buttonResetAllFiltersLIN.Click += new System.EventHandler(this.buttonResetAllFiltersETH_Click);
+            this.buttonResetAllFiltersETH.Location = new System.Drawing.Point(264, 3);
+            this.buttonResetAllFiltersETH.Name = "buttonResetAllFiltersETH";
+            this.buttonResetAllFiltersETH.Size = new System.Drawing.Size(75, 23);
+            this.buttonResetAllFiltersETH.TabIndex = 0;
+            this.buttonResetAllFiltersETH.Text = "Reset All";
+            this.buttonResetAllFiltersETH.UseVisualStyleBackColor = true;
+            this.buttonResetAllFiltersETH.Click += new System.EventHandler(this.buttonResetAllFiltersETH_Click);
             // 
-            // buttonSetFilterConfigurationLIN
+            // buttonSetFilterConfigurationETH
             // 
-            this.buttonSetFilterConfigurationLIN.Location = new System.Drawing.Point(342, 3);
-            this.buttonSetFilterConfigurationLIN.Name = "buttonSetFilterConfigurationLIN";
-            this.buttonSetFilterConfigurationLIN.Size = new System.Drawing.Size(155, 23);
-            this.buttonSetFilterConfigurationLIN.TabIndex = 2;
-            this.buttonSetFilterConfigurationLIN.Text = "Set Filter Configuration";
-            this.buttonSetFilterConfigurationLIN.UseVisualStyleBackColor = true;
-            this.buttonSetFilterConfigurationLIN.Click += new System.EventHandler(this.buttonSetFilterConfigurationETH_Click);
+            this.buttonSetFilterConfigurationETH.Location = new System.Drawing.Point(342, 3);
+            this.buttonSetFilterConfigurationETH.Name = "buttonSetFilterConfigurationETH";
+            this.buttonSetFilterConfigurationETH.Size = new System.Drawing.Size(155, 23);
+            this.buttonSetFilterConfigurationETH.TabIndex = 2;
+            this.buttonSetFilterConfigurationETH.Text = "Set Filter Configuration";
+            this.buttonSetFilterConfigurationETH.UseVisualStyleBackColor = true;
+            this.buttonSetFilterConfigurationETH.Click += new System.EventHandler(this.buttonSetFilterConfigurationETH_Click);
             // 
-            // groupBoxConfigureFilterCANFD
+            // groupBoxConfigureFilterETH
             // 
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.numericUpDownSrcPort);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.numericUpDownDstPort);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.numericUpDownEtherType);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.numericUpDownVLAN);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.checkBoxFilterConfigSrcPort);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.checkBoxFilterConfigDstPort);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.textBoxSrcIPv4Filter);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.checkBoxFilterConfigSrcIPv4);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.textBoxDstIPv4Filter);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.checkBoxFilterConfigDstIPv4);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.checkBoxFilterConfigEtherType);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.label1);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.checkBoxFilterConfigVLAN);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.textBoxSrcMACFilter);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.checkBoxFilterConfigSrcMAC);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.textBoxDstMacFilter);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.btRemoveFilter);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.lvFilters);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.checkBoxFilterConfigDstMAC);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.buttonClearFilterLIN);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.buttonAddFilterLIN);
-            this.groupBoxConfigureFilterCANFD.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.groupBoxConfigureFilterCANFD.Location = new System.Drawing.Point(3, 16);
-            this.groupBoxConfigureFilterCANFD.Name = "groupBoxConfigureFilterCANFD";
-            this.groupBoxConfigureFilterCANFD.Size = new System.Drawing.Size(506, 349);
-            this.groupBoxConfigureFilterCANFD.TabIndex = 29;
-            this.groupBoxConfigureFilterCANFD.TabStop = false;
+            this.groupBoxConfigureFilterETH.Controls.Add(this.numericUpDownSrcPort);
+            this.groupBoxConfigureFilterETH.Controls.Add(this.numericUpDownDstPort);
+            this.groupBoxConfigureFilterETH.Controls.Add(this.numericUpDownEtherType);
+            this.groupBoxConfigureFilterETH.Controls.Add(this.numericUpDownVLAN);
+            this.groupBoxConfigureFilterETH.Controls.Add(this.checkBoxFilterConfigSrcPort);
+            this.groupBoxConfigureFilterETH.Controls.Add(this.checkBoxFilterConfigDstPort);
+            this.groupBoxConfigureFilterETH.Controls.Add(this.textBoxSrcIPv4Filter);
+            this.groupBoxConfigureFilterETH.Controls.Add(this.checkBoxFilterConfigSrcIPv4);
+            this.groupBoxConfigureFilterETH.Controls.Add(this.textBoxDstIPv4Filter);
+            this.groupBoxConfigureFilterETH.Controls.Add(this.checkBoxFilterConfigDstIPv4);
+            this.groupBoxConfigureFilterETH.Controls.Add(this.checkBoxFilterConfigEtherType);
+            this.groupBoxConfigureFilterETH.Controls.Add(this.label1);
+            this.groupBoxConfigureFilterETH.Controls.Add(this.checkBoxFilterConfigVLAN);
+            this.groupBoxConfigureFilterETH.Controls.Add(this.textBoxSrcMACFilter);
+            this.groupBoxConfigureFilterETH.Controls.Add(this.checkBoxFilterConfigSrcMAC);
+            this.groupBoxConfigureFilterETH.Controls.Add(this.textBoxDstMacFilter);
+            this.groupBoxConfigureFilterETH.Controls.Add(this.btRemoveFilter);
+            this.groupBoxConfigureFilterETH.Controls.Add(this.lvFilters);
+            this.groupBoxConfigureFilterETH.Controls.Add(this.checkBoxFilterConfigDstMAC);
+            this.groupBoxConfigureFilterETH.Controls.Add(this.buttonClearFilterETH);
+            this.groupBoxConfigureFilterETH.Controls.Add(this.buttonAddFilterETH);
+            this.groupBoxConfigureFilterETH.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBoxConfigureFilterETH.Location = new System.Drawing.Point(3, 16);
+            this.groupBoxConfigureFilterETH.Name = "groupBoxConfigureFilterETH";
+            this.groupBoxConfigureFilterETH.Size = new System.Drawing.Size(506, 349);
+            this.groupBoxConfigureFilterETH.TabIndex = 29;
+            this.groupBoxConfigureFilterETH.TabStop = false;
             // 
             // numericUpDownSrcPort
             // 
@@ -460,25 +460,25 @@ namespace HwComWrapperNETGui.UserControls
             this.checkBoxFilterConfigDstMAC.UseVisualStyleBackColor = true;
             this.checkBoxFilterConfigDstMAC.CheckedChanged += new System.EventHandler(this.checkBoxFilterConfigDstMAC_CheckedChanged);
             // 
-            // buttonClearFilterLIN
+            // buttonClearFilterETH
             // 
-            this.buttonClearFilterLIN.Location = new System.Drawing.Point(398, 294);
-            this.buttonClearFilterLIN.Name = "buttonClearFilterLIN";
-            this.buttonClearFilterLIN.Size = new System.Drawing.Size(99, 23);
-            this.buttonClearFilterLIN.TabIndex = 29;
-            this.buttonClearFilterLIN.Text = "Clear";
-            this.buttonClearFilterLIN.UseVisualStyleBackColor = true;
-            this.buttonClearFilterLIN.Click += new System.EventHandler(this.buttonClearFilterLIN_Click);
+            this.buttonClearFilterETH.Location = new System.Drawing.Point(398, 294);
+            this.buttonClearFilterETH.Name = "buttonClearFilterETH";
+            this.buttonClearFilterETH.Size = new System.Drawing.Size(99, 23);
+            this.buttonClearFilterETH.TabIndex = 29;
+            this.buttonClearFilterETH.Text = "Clear";
+            this.buttonClearFilterETH.UseVisualStyleBackColor = true;
+            this.buttonClearFilterETH.Click += new System.EventHandler(this.buttonClearFilterETH_Click);
             // 
-            // buttonAddFilterLIN
+            // buttonAddFilterETH
             // 
-            this.buttonAddFilterLIN.Location = new System.Drawing.Point(398, 203);
-            this.buttonAddFilterLIN.Name = "buttonAddFilterLIN";
-            this.buttonAddFilterLIN.Size = new System.Drawing.Size(99, 23);
-            this.buttonAddFilterLIN.TabIndex = 28;
-            this.buttonAddFilterLIN.Text = "Add";
-            this.buttonAddFilterLIN.UseVisualStyleBackColor = true;
-            this.buttonAddFilterLIN.Click += new System.EventHandler(this.buttonAddFilterLIN_Click);
+            this.buttonAddFilterETH.Location = new System.Drawing.Point(398, 203);
+            this.buttonAddFilterETH.Name = "buttonAddFilterETH";
+            this.buttonAddFilterETH.Size = new System.Drawing.Size(99, 23);
+            this.buttonAddFilterETH.TabIndex = 28;
+            this.buttonAddFilterETH.Text = "Add";
+            this.buttonAddFilterETH.UseVisualStyleBackColor = true;
+            this.buttonAddFilterETH.Click += new System.EventHandler(this.buttonAddFilterETH_Click);
             // 
             // lbVlanIds
             // 
@@ -570,8 +570,8 @@ namespace HwComWrapperNETGui.UserControls
             this.groupBox1.ResumeLayout(false);
             this.panelFilterActions.ResumeLayout(false);
             this.panelFilterActions.PerformLayout();
-            this.groupBoxConfigureFilterCANFD.ResumeLayout(false);
-            this.groupBoxConfigureFilterCANFD.PerformLayout();
+            this.groupBoxConfigureFilterETH.ResumeLayout(false);
+            this.groupBoxConfigureFilterETH.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSrcPort)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownDstPort)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownEtherType)).EndInit();
@@ -594,14 +594,14 @@ namespace HwComWrapperNETGui.UserControls
         private System.Windows.Forms.Panel panelFilterActions;
         private System.Windows.Forms.CheckBox checkBoxFilterConfigurationSF;
         private System.Windows.Forms.CheckBox checkBoxFilterConfigurationAA;
-        private System.Windows.Forms.Button buttonResetAllFiltersLIN;
-        private System.Windows.Forms.Button buttonSetFilterConfigurationLIN;
-        private System.Windows.Forms.GroupBox groupBoxConfigureFilterCANFD;
+        private System.Windows.Forms.Button buttonResetAllFiltersETH;
+        private System.Windows.Forms.Button buttonSetFilterConfigurationETH;
+        private System.Windows.Forms.GroupBox groupBoxConfigureFilterETH;
         private System.Windows.Forms.Button btRemoveFilter;
         private System.Windows.Forms.ListView lvFilters;
         private System.Windows.Forms.ColumnHeader coFlagDstMAC;
-        private System.Windows.Forms.Button buttonClearFilterLIN;
-        private System.Windows.Forms.Button buttonAddFilterLIN;
+        private System.Windows.Forms.Button buttonClearFilterETH;
+        private System.Windows.Forms.Button buttonAddFilterETH;
         private System.Windows.Forms.CheckBox checkBoxFilterConfigDstMAC;
         private System.Windows.Forms.TextBox textBoxDstIPv4Filter;
         private System.Windows.Forms.CheckBox checkBoxFilterConfigDstIPv4;

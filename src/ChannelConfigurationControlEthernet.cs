@@ -71,7 +71,7 @@ namespace HwComWrapperNETGui.UserControls
 			// message box shows and six zero bytes are still sent.
 			byte[] destMacAddress = GetMacAddressBytes(tbDestMacAddress.Text);
 			ushort[] vlanIds = GetVlanIds();
-			var tCAN_ChannelConfiguration = new List<ChannelConfigurationETH>
+			var channelConfigurations = new List<ChannelConfigurationETH>
 			{
 				new ChannelConfigurationETH
 				{
@@ -89,7 +89,7 @@ namespace HwComWrapperNETGui.UserControls
                     VLAN_Count = (byte)vlanIds.Length
 				}
 			};
-			return tCAN_ChannelConfiguration;
+			return channelConfigurations;
 		}
 
 		/// <summary>
@@ -290,7 +290,7 @@ namespace HwComWrapperNETGui.UserControls
 
 
 		// CFilter
-		private void buttonAddFilterLIN_Click(object sender, EventArgs e)
+		private void buttonAddFilterETH_Click(object sender, EventArgs e)
 		{
 			var toolTip = new ToolTip()
 			{
@@ -435,7 +435,7 @@ namespace HwComWrapperNETGui.UserControls
 		}
 
 		// CFilter
-		private void buttonClearFilterLIN_Click(object sender, EventArgs e)
+		private void buttonClearFilterETH_Click(object sender, EventArgs e)
 		{
 			// Clear only empties the local list and the view, and it sends nothing to the host.
 			busSpecificFilters.RemoveAll(p => p is BusSpecificFilterETH);

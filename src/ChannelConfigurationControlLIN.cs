@@ -287,7 +287,7 @@ namespace HwComWrapperNETGui.UserControls
             this.checkBoxRxOwn = new System.Windows.Forms.CheckBox();
             this.comboBoxBaudrate = new System.Windows.Forms.ComboBox();
             this.label10 = new System.Windows.Forms.Label();
-            this.groupBoxSendMessageCANFD = new System.Windows.Forms.GroupBox();
+            this.groupBoxSendMessageLIN = new System.Windows.Forms.GroupBox();
             this.checkBoxSendMessageCrc = new System.Windows.Forms.CheckBox();
             this.buttonSendMessageLIN = new System.Windows.Forms.Button();
             this.textBoxSendMessageData = new System.Windows.Forms.TextBox();
@@ -296,7 +296,7 @@ namespace HwComWrapperNETGui.UserControls
             this.numericUpDownSendMessage = new System.Windows.Forms.NumericUpDown();
             this.label13 = new System.Windows.Forms.Label();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.groupBoxConfigureFilterCANFD = new System.Windows.Forms.GroupBox();
+            this.groupBoxConfigureFilterLIN = new System.Windows.Forms.GroupBox();
             this.numericUpDownFilterConfigurationPayloadLength = new System.Windows.Forms.NumericUpDown();
             this.label2 = new System.Windows.Forms.Label();
             this.checkBoxFilterConfigurationRX = new System.Windows.Forms.CheckBox();
@@ -324,10 +324,10 @@ namespace HwComWrapperNETGui.UserControls
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownTimingBase)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownTimingOffset)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownTimingPeriod)).BeginInit();
-            this.groupBoxSendMessageCANFD.SuspendLayout();
+            this.groupBoxSendMessageLIN.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSendMessage)).BeginInit();
             this.groupBox1.SuspendLayout();
-            this.groupBoxConfigureFilterCANFD.SuspendLayout();
+            this.groupBoxConfigureFilterLIN.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownFilterConfigurationPayloadLength)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownFilterConfigurationFrameID)).BeginInit();
             this.panelFilterActions.SuspendLayout();
@@ -553,21 +553,21 @@ namespace HwComWrapperNETGui.UserControls
             this.label10.TabIndex = 25;
             this.label10.Text = "Baudrate";
             // 
-            // groupBoxSendMessageCANFD
+            // groupBoxSendMessageLIN
             // 
-            this.groupBoxSendMessageCANFD.Controls.Add(this.checkBoxSendMessageCrc);
-            this.groupBoxSendMessageCANFD.Controls.Add(this.buttonSendMessageLIN);
-            this.groupBoxSendMessageCANFD.Controls.Add(this.textBoxSendMessageData);
-            this.groupBoxSendMessageCANFD.Controls.Add(this.label12);
-            this.groupBoxSendMessageCANFD.Controls.Add(this.checkBoxSendMessageSync);
-            this.groupBoxSendMessageCANFD.Controls.Add(this.numericUpDownSendMessage);
-            this.groupBoxSendMessageCANFD.Controls.Add(this.label13);
-            this.groupBoxSendMessageCANFD.Location = new System.Drawing.Point(3, 483);
-            this.groupBoxSendMessageCANFD.Name = "groupBoxSendMessageCANFD";
-            this.groupBoxSendMessageCANFD.Size = new System.Drawing.Size(512, 67);
-            this.groupBoxSendMessageCANFD.TabIndex = 45;
-            this.groupBoxSendMessageCANFD.TabStop = false;
-            this.groupBoxSendMessageCANFD.Text = "COM_AnalyzerSendMessageReq";
+            this.groupBoxSendMessageLIN.Controls.Add(this.checkBoxSendMessageCrc);
+            this.groupBoxSendMessageLIN.Controls.Add(this.buttonSendMessageLIN);
+            this.groupBoxSendMessageLIN.Controls.Add(this.textBoxSendMessageData);
+            this.groupBoxSendMessageLIN.Controls.Add(this.label12);
+            this.groupBoxSendMessageLIN.Controls.Add(this.checkBoxSendMessageSync);
+            this.groupBoxSendMessageLIN.Controls.Add(this.numericUpDownSendMessage);
+            this.groupBoxSendMessageLIN.Controls.Add(this.label13);
+            this.groupBoxSendMessageLIN.Location = new System.Drawing.Point(3, 483);
+            this.groupBoxSendMessageLIN.Name = "groupBoxSendMessageLIN";
+            this.groupBoxSendMessageLIN.Size = new System.Drawing.Size(512, 67);
+            this.groupBoxSendMessageLIN.TabIndex = 45;
+            this.groupBoxSendMessageLIN.TabStop = false;
+            this.groupBoxSendMessageLIN.Text = "COM_AnalyzerSendMessageReq";
             // 
             // checkBoxSendMessageCrc
             // 
@@ -640,7 +640,7 @@ namespace HwComWrapperNETGui.UserControls
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.panelFilterActions);
-            this.groupBox1.Controls.Add(this.groupBoxConfigureFilterCANFD);
+            this.groupBox1.Controls.Add(this.groupBoxConfigureFilterLIN);
             this.groupBox1.Location = new System.Drawing.Point(3, 270);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(512, 207);
@@ -648,25 +648,25 @@ namespace HwComWrapperNETGui.UserControls
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "COM_AnalyzerConfigureFilterReq && COM_AnalyzerResetAllFiltersReq";
             // 
-            // groupBoxConfigureFilterCANFD
+            // groupBoxConfigureFilterLIN
             // 
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.btRemoveFilter);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.lvFilters);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.numericUpDownFilterConfigurationPayloadLength);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.label2);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.checkBoxFilterConfigurationRX);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.checkBoxFilterConfigurationCRC);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.buttonClearFilterLIN);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.buttonAddFilterLIN);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.checkBoxFilterConfigurationExt);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.numericUpDownFilterConfigurationFrameID);
-            this.groupBoxConfigureFilterCANFD.Controls.Add(this.label1);
-            this.groupBoxConfigureFilterCANFD.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.groupBoxConfigureFilterCANFD.Location = new System.Drawing.Point(3, 16);
-            this.groupBoxConfigureFilterCANFD.Name = "groupBoxConfigureFilterCANFD";
-            this.groupBoxConfigureFilterCANFD.Size = new System.Drawing.Size(506, 188);
-            this.groupBoxConfigureFilterCANFD.TabIndex = 29;
-            this.groupBoxConfigureFilterCANFD.TabStop = false;
+            this.groupBoxConfigureFilterLIN.Controls.Add(this.btRemoveFilter);
+            this.groupBoxConfigureFilterLIN.Controls.Add(this.lvFilters);
+            this.groupBoxConfigureFilterLIN.Controls.Add(this.numericUpDownFilterConfigurationPayloadLength);
+            this.groupBoxConfigureFilterLIN.Controls.Add(this.label2);
+            this.groupBoxConfigureFilterLIN.Controls.Add(this.checkBoxFilterConfigurationRX);
+            this.groupBoxConfigureFilterLIN.Controls.Add(this.checkBoxFilterConfigurationCRC);
+            this.groupBoxConfigureFilterLIN.Controls.Add(this.buttonClearFilterLIN);
+            this.groupBoxConfigureFilterLIN.Controls.Add(this.buttonAddFilterLIN);
+            this.groupBoxConfigureFilterLIN.Controls.Add(this.checkBoxFilterConfigurationExt);
+            this.groupBoxConfigureFilterLIN.Controls.Add(this.numericUpDownFilterConfigurationFrameID);
+            this.groupBoxConfigureFilterLIN.Controls.Add(this.label1);
+            this.groupBoxConfigureFilterLIN.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBoxConfigureFilterLIN.Location = new System.Drawing.Point(3, 16);
+            this.groupBoxConfigureFilterLIN.Name = "groupBoxConfigureFilterLIN";
+            this.groupBoxConfigureFilterLIN.Size = new System.Drawing.Size(506, 188);
+            this.groupBoxConfigureFilterLIN.TabIndex = 29;
+            this.groupBoxConfigureFilterLIN.TabStop = false;
             // 
             // numericUpDownFilterConfigurationPayloadLength
             // 
@@ -874,7 +874,7 @@ namespace HwComWrapperNETGui.UserControls
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoSize = true;
             this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.Controls.Add(this.groupBoxSendMessageCANFD);
+            this.Controls.Add(this.groupBoxSendMessageLIN);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.groupBox2);
             this.Name = "ChannelConfigurationControlLIN";
@@ -887,12 +887,12 @@ namespace HwComWrapperNETGui.UserControls
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownTimingBase)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownTimingOffset)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownTimingPeriod)).EndInit();
-            this.groupBoxSendMessageCANFD.ResumeLayout(false);
-            this.groupBoxSendMessageCANFD.PerformLayout();
+            this.groupBoxSendMessageLIN.ResumeLayout(false);
+            this.groupBoxSendMessageLIN.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSendMessage)).EndInit();
             this.groupBox1.ResumeLayout(false);
-            this.groupBoxConfigureFilterCANFD.ResumeLayout(false);
-            this.groupBoxConfigureFilterCANFD.PerformLayout();
+            this.groupBoxConfigureFilterLIN.ResumeLayout(false);
+            this.groupBoxConfigureFilterLIN.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownFilterConfigurationPayloadLength)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownFilterConfigurationFrameID)).EndInit();
             this.panelFilterActions.ResumeLayout(false);
@@ -921,7 +921,7 @@ namespace HwComWrapperNETGui.UserControls
         private System.Windows.Forms.Button buttonScheduleTableAdd;
         private System.Windows.Forms.NumericUpDown numericUpDownTimingOffset;
         private System.Windows.Forms.NumericUpDown numericUpDownTimingPeriod;
-        private System.Windows.Forms.GroupBox groupBoxSendMessageCANFD;
+        private System.Windows.Forms.GroupBox groupBoxSendMessageLIN;
         private System.Windows.Forms.Button buttonSendMessageLIN;
         private System.Windows.Forms.TextBox textBoxSendMessageData;
         private System.Windows.Forms.Label label12;
@@ -929,7 +929,7 @@ namespace HwComWrapperNETGui.UserControls
         private System.Windows.Forms.NumericUpDown numericUpDownSendMessage;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.GroupBox groupBoxConfigureFilterCANFD;
+        private System.Windows.Forms.GroupBox groupBoxConfigureFilterLIN;
         private System.Windows.Forms.CheckBox checkBoxFilterConfigurationCRC;
         private System.Windows.Forms.Button buttonClearFilterLIN;
         private System.Windows.Forms.Button buttonAddFilterLIN;

@@ -152,18 +152,18 @@ namespace HwComWrapperNETGui.Tests
                 driver.Find<CheckBox>("checkBoxFilterConfigEtherType", control).Checked = true;
                 var etherType = driver.Find<NumericUpDown>("numericUpDownEtherType", control);
                 etherType.Value = 0x86DD;
-                driver.Click("buttonAddFilterLIN", control);
+                driver.Click("buttonAddFilterETH", control);
                 etherType.Value = 0x0800;
-                driver.Click("buttonAddFilterLIN", control);
-                Assert.Contains("2 filters on Ethernet channel 0", driver.Click("buttonSetFilterConfigurationLIN", control));
+                driver.Click("buttonAddFilterETH", control);
+                Assert.Contains("2 filters on Ethernet channel 0", driver.Click("buttonSetFilterConfigurationETH", control));
 
                 var view = driver.Find<ListView>("lvFilters", control);
                 Assert.Equal("34525", view.Items[0].SubItems[3].Text);
                 view.Items[0].Selected = true;
                 Assert.Contains("1 filters on Ethernet channel 0", driver.Click("btRemoveFilter", control));
 
-                driver.Click("buttonClearFilterLIN", control);
-                Assert.Contains("0 filters on Ethernet channel 0", driver.Click("buttonSetFilterConfigurationLIN", control));
+                driver.Click("buttonClearFilterETH", control);
+                Assert.Contains("0 filters on Ethernet channel 0", driver.Click("buttonSetFilterConfigurationETH", control));
             }
         }
 
@@ -173,7 +173,7 @@ namespace HwComWrapperNETGui.Tests
         [InlineData(BusTypes.CAN_FD, "buttonResetAllFilters")]
         [InlineData(BusTypes.LIN, "buttonResetAllFiltersLIN")]
         [InlineData(BusTypes.SENT, "buttonResetAllFilters")]
-        [InlineData(BusTypes.Ethernet, "buttonResetAllFiltersLIN")]
+        [InlineData(BusTypes.Ethernet, "buttonResetAllFiltersETH")]
         public void ResetAllFiltersEmptiesTheSelectedChannel(BusTypes busType, string reset)
         {
             using (var driver = new FormDriver())
